@@ -1802,10 +1802,10 @@ partial class Module1
             vHm = 0;
             vWm = _Wm;
             vHm = _Hm;
-            // Requests 4 bytes per column entry. A width above 1073741823 would overflow the
-            // product, so the request is pinned to uint.MaxValue instead of wrapping to a small
-            // size.
-            var tempV5 = ((uint)vWm <= 1073741823U) ? (uint)(vWm * 4) : uint.MaxValue;
+            // Requests sizeof(MapCell*) bytes per column entry, 8 in a 64-bit process. A width
+            // above uint.MaxValue / sizeof(MapCell*) would overflow the product, so the request is
+            // pinned to uint.MaxValue instead of wrapping to a small size.
+            var tempV5 = ((uint)vWm <= uint.MaxValue / (uint)sizeof(MapCell*)) ? (uint)(vWm * sizeof(MapCell*)) : uint.MaxValue;
             ppMap = (MapCell**)euja(tempV5);
             loopVar2 = vWm - 1;
             MapCell* V00;
@@ -1967,5 +1967,324 @@ partial class Module1
                 }
             }
         }
+    }
+
+    /// <summary>
+    /// Resets every cell of the grid to zero: ground, no base, not kept clear.
+    /// </summary>
+    internal unsafe static void fNewMap(MapCell** Massive, int Wm, int Hm)
+    {
+        int C;
+        int E;
+        for (C = 0; C < Wm; C++)
+        {
+            for (E = 0; E < Hm; E++)
+            {
+                Massive[C][E] = new MapCell();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Gives cell (_X, _Y) the type _Type. A cell off the grid is left alone, so the zones may be
+    /// drawn past the edge of a small map.
+    /// </summary>
+    internal unsafe static void fUpdateCell(MapCell** Massive, int Wm, int Hm, int _X, int _Y, int _Type)
+    {
+        if ((_X >= 0) & (_X < Wm) & (_Y >= 0) & (_Y < Hm))
+        {
+            Massive[_X][_Y].type = _Type;
+        }
+    }
+
+    /// <summary>
+    /// Mirrors the two zones of fCreateBase2 left to right: the ground cell in column Wm - 1 - C
+    /// takes the type of a zone cell in column C. Only ground is written, so where a zone and its
+    /// mirror overlap, the cells keep the types they have.
+    /// </summary>
+    internal unsafe static void fCreateBase3(MapCell** Massive, int Wm, int Hm)
+    {
+        int C;
+        int E;
+        for (C = 0; C < Wm; C++)
+        {
+            for (E = 0; E < Hm; E++)
+            {
+                if (((Massive[C][E].type == 5) | (Massive[C][E].type == 8)) && (Massive[Wm - 1 - C][E].type == 0))
+                {
+                    fUpdateCell(Massive, Wm, Hm, Wm - 1 - C, E, Massive[C][E].type);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Mirrors every zone cell drawn so far top to bottom, into row Hm - 1 - E, in the same way as
+    /// fCreateBase3.
+    /// </summary>
+    internal unsafe static void fCreateBase4(MapCell** Massive, int Wm, int Hm)
+    {
+        int C;
+        int E;
+        for (C = 0; C < Wm; C++)
+        {
+            for (E = 0; E < Hm; E++)
+            {
+                if (((Massive[C][E].type == 5) | (Massive[C][E].type == 8)) && (Massive[C][Hm - 1 - E].type == 0))
+                {
+                    fUpdateCell(Massive, Wm, Hm, C, Hm - 1 - E, Massive[C][E].type);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Draws base _Base as its _Base.size by _Base.size square from (_Base.x, _Base.y): its cells
+    /// get type 1 and the placement index _BaseN, and 1 is returned. When the square leaves the
+    /// grid or covers anything but ground, nothing is drawn and 0 is returned.
+    /// </summary>
+    internal unsafe static int fCreateBase1(MapCell** Massive, int Wm, int Hm, Base1 _Base, int _BaseN)
+    {
+        int C;
+        int E;
+        if ((_Base.x < 0) | (_Base.y < 0) | (_Base.x + _Base.size > Wm) | (_Base.y + _Base.size > Hm))
+        {
+            return 0;
+        }
+        for (C = _Base.x; C < _Base.x + _Base.size; C++)
+        {
+            for (E = _Base.y; E < _Base.y + _Base.size; E++)
+            {
+                if (Massive[C][E].type != 0)
+                {
+                    return 0;
+                }
+            }
+        }
+        for (C = _Base.x; C < _Base.x + _Base.size; C++)
+        {
+            for (E = _Base.y; E < _Base.y + _Base.size; E++)
+            {
+                Massive[C][E].type = 1;
+                Massive[C][E].baseIndex = _BaseN;
+            }
+        }
+        return 1;
+    }
+
+    /// <summary>
+    /// Type of the cell's neighbour at (_X, _Y), or -1 when that lies off the grid.
+    /// </summary>
+    internal unsafe static int fGetCellType(MapCell** Massive, int Wm, int Hm, int _X, int _Y)
+    {
+        if ((_X < 0) | (_X >= Wm) | (_Y < 0) | (_Y >= Hm))
+        {
+            return -1;
+        }
+        return Massive[_X][_Y].type;
+    }
+
+    /// <summary>
+    /// Fills one-cell holes: a ground cell whose four neighbours all lie on the grid and all hold
+    /// one type other than ground takes that type.
+    /// </summary>
+    internal unsafe static void fRetouchingMap(MapCell** Massive, int Wm, int Hm)
+    {
+        int C;
+        int E;
+        int B;
+        for (C = 0; C < Wm; C++)
+        {
+            for (E = 0; E < Hm; E++)
+            {
+                B = fGetCellType(Massive, Wm, Hm, C - 1, E);
+                if ((Massive[C][E].type == 0) & (B > 0) & (fGetCellType(Massive, Wm, Hm, C + 1, E) == B) & (fGetCellType(Massive, Wm, Hm, C, E - 1) == B) & (fGetCellType(Massive, Wm, Hm, C, E + 1) == B))
+                {
+                    Massive[C][E].type = B;
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Drops one-cell tails of the fixed zones: a cell of type 5 or 8 with none of its four
+    /// neighbours of its own type becomes ground.
+    /// </summary>
+    internal unsafe static void fDelTails(MapCell** Massive, int Wm, int Hm)
+    {
+        int C;
+        int E;
+        int B;
+        for (C = 0; C < Wm; C++)
+        {
+            for (E = 0; E < Hm; E++)
+            {
+                B = Massive[C][E].type;
+                if (((B == 5) | (B == 8)) & (fGetCellType(Massive, Wm, Hm, C - 1, E) != B) & (fGetCellType(Massive, Wm, Hm, C + 1, E) != B) & (fGetCellType(Massive, Wm, Hm, C, E - 1) != B) & (fGetCellType(Massive, Wm, Hm, C, E + 1) != B))
+                {
+                    Massive[C][E].type = 0;
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Marks every ground cell that touches a base cell, sideways or across a corner, to be kept
+    /// clear, so that no water or trees close a base in.
+    /// </summary>
+    internal unsafe static void fEditBases(MapCell** Massive, int Wm, int Hm)
+    {
+        int C;
+        int E;
+        int dx;
+        int dy;
+        for (C = 0; C < Wm; C++)
+        {
+            for (E = 0; E < Hm; E++)
+            {
+                for (dx = -1; dx <= 1; dx++)
+                {
+                    for (dy = -1; dy <= 1; dy++)
+                    {
+                        if ((Massive[C][E].type == 0) && (fGetCellType(Massive, Wm, Hm, C + dx, E + dy) == 1))
+                        {
+                            Massive[C][E].keepClear = 1;
+                        }
+                    }
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Fills one-cell notches: a ground cell with exactly three of its four neighbours of one type
+    /// other than ground takes that type. Every cell is judged on the map as it stood before the
+    /// pass, so a filled notch does not make its neighbour one.
+    /// </summary>
+    internal unsafe static void fCheckStubs(MapCell** Massive, int Wm, int Hm)
+    {
+        int C;
+        int E;
+        int B;
+        int[,] fill = new int[Wm, Hm];
+        for (C = 0; C < Wm; C++)
+        {
+            for (E = 0; E < Hm; E++)
+            {
+                int[] around = { fGetCellType(Massive, Wm, Hm, C - 1, E), fGetCellType(Massive, Wm, Hm, C + 1, E), fGetCellType(Massive, Wm, Hm, C, E - 1), fGetCellType(Massive, Wm, Hm, C, E + 1) };
+                foreach (int type in around)
+                {
+                    if ((Massive[C][E].type == 0) & (type > 0) && (Array.FindAll(around, t => t == type).Length == 3))
+                    {
+                        fill[C, E] = type;
+                    }
+                }
+            }
+        }
+        for (C = 0; C < Wm; C++)
+        {
+            for (E = 0; E < Hm; E++)
+            {
+                if (fill[C, E] != 0)
+                {
+                    Massive[C][E].type = fill[C, E];
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Runs a river _Width columns wide down the middle of the map, from column Wm / 2 - _Width / 2:
+    /// its ground cells that are not kept clear become water.
+    /// </summary>
+    internal unsafe static void fCreateWaterOnMap(MapCell** Massive, int Wm, int Hm, int _Width)
+    {
+        int C;
+        int E;
+        for (C = Wm / 2 - _Width / 2; C < Wm / 2 - _Width / 2 + _Width; C++)
+        {
+            for (E = 0; E < Hm; E++)
+            {
+                if ((fGetCellType(Massive, Wm, Hm, C, E) == 0) && (Massive[C][E].keepClear == 0))
+                {
+                    Massive[C][E].type = 2;
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Borders the map with trees: the ground cells of the outermost rows and columns that are not
+    /// kept clear become trees.
+    /// </summary>
+    internal unsafe static void fCreateTreesPerimeterMap(MapCell** Massive, int Wm, int Hm)
+    {
+        int C;
+        int E;
+        for (C = 0; C < Wm; C++)
+        {
+            for (E = 0; E < Hm; E++)
+            {
+                if (((C == 0) | (C == Wm - 1) | (E == 0) | (E == Hm - 1)) && (Massive[C][E].type == 0) && (Massive[C][E].keepClear == 0))
+                {
+                    Massive[C][E].type = 3;
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Adds a base record, the counterpart of fDelBase. The first call makes room for 16 records,
+    /// every one free. The record takes the first free slot, the smallest id that no record holds
+    /// and the placement index -1; vMaxN rises to its slot. Returns the id, or -1 when every slot
+    /// is taken.
+    /// </summary>
+    internal unsafe static int fAddBase(int _X, int _Y, int _Size)
+    {
+        int C;
+        int E;
+        int V0;
+        if (vSizeArray == 0)
+        {
+            vSizeArray = 16;
+            pBase = (Base1*)euja((uint)(vSizeArray * 104));
+            for (C = 0; C < vSizeArray; C++)
+            {
+                pBase[C] = new Base1();
+                pBase[C].id = -1;
+            }
+        }
+        for (C = 0; C < vSizeArray; C++)
+        {
+            if (pBase[C].id < 0)
+            {
+                break;
+            }
+        }
+        if (C == vSizeArray)
+        {
+            return -1;
+        }
+        // As in dina: after each hit the slots are scanned again from the first, since an id
+        // passed over may equal the new candidate.
+        V0 = 0;
+        for (E = 0; E < vSizeArray; E++)
+        {
+            if (pBase[E].id == V0)
+            {
+                V0 = V0 + 1;
+                E = -1;
+            }
+        }
+        pBase[C].id = V0;
+        pBase[C].x = _X;
+        pBase[C].y = _Y;
+        pBase[C].size = _Size;
+        pBase[C].index = -1;
+        if (C > vMaxN)
+        {
+            vMaxN = C;
+        }
+        return V0;
     }
 }

@@ -51,7 +51,7 @@ public unsafe struct WorldMap
     internal int _BaseN;
 }
 
-public struct std
+public partial struct std
 {
     public struct fn
     {

@@ -162,7 +162,7 @@ partial class Module1
 	/// clipboard, drag-and-drop and common dialogs can fail.
 	/// </summary>
 	[STAThread]
-	internal static int main(String[] args)
+	internal static int Main(String[] args)
 	{
 		// The exit code is always 0 here. Nothing after Run sets any other value.
 		int result = 0;

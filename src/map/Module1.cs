@@ -298,6 +298,18 @@ namespace map
         }
 
         /// <summary>
+        /// Stores the low byte of _Val in each of the _Size bytes at _Dst and returns _Dst.
+        /// </summary>
+        internal static unsafe void* memset(void* _Dst, int _Val, uint _Size)
+        {
+             for (uint index = 0; index < _Size; index++)
+             {
+                 ((byte*)_Dst)[index] = (byte)_Val;
+             }
+             return _Dst;
+        }
+
+        /// <summary>
         /// The pascal_cabinet_ fields that copy init_ fields depend on those fields being set
         /// first. The methods that assign a literal instead do not.
         /// </summary>
