@@ -2142,11 +2142,15 @@ partial class Module1
         {
             for (E = 0; E < Hm; E++)
             {
+                if (Massive[C][E].type != 0)
+                {
+                    continue;
+                }
                 for (dx = -1; dx <= 1; dx++)
                 {
                     for (dy = -1; dy <= 1; dy++)
                     {
-                        if ((Massive[C][E].type == 0) && (fGetCellType(Massive, Wm, Hm, C + dx, E + dy) == 1))
+                        if (fGetCellType(Massive, Wm, Hm, C + dx, E + dy) == 1)
                         {
                             Massive[C][E].keepClear = 1;
                         }
@@ -2165,16 +2169,19 @@ partial class Module1
     {
         int C;
         int E;
-        int B;
         int[,] fill = new int[Wm, Hm];
         for (C = 0; C < Wm; C++)
         {
             for (E = 0; E < Hm; E++)
             {
+                if (Massive[C][E].type != 0)
+                {
+                    continue;
+                }
                 int[] around = { fGetCellType(Massive, Wm, Hm, C - 1, E), fGetCellType(Massive, Wm, Hm, C + 1, E), fGetCellType(Massive, Wm, Hm, C, E - 1), fGetCellType(Massive, Wm, Hm, C, E + 1) };
                 foreach (int type in around)
                 {
-                    if ((Massive[C][E].type == 0) & (type > 0) && (Array.FindAll(around, t => t == type).Length == 3))
+                    if ((type > 0) && (Array.FindAll(around, t => t == type).Length == 3))
                     {
                         fill[C, E] = type;
                     }

@@ -225,6 +225,7 @@ namespace map
         private unsafe void DrawMap()
         {
             Color[] colors = { Color.YellowGreen, Color.Red, Color.RoyalBlue, Color.DarkGreen, Color.Black, Color.SaddleBrown, Color.Black, Color.Black, Color.Gray };
+            SolidBrush[] brushes = Array.ConvertAll(colors, colour => new SolidBrush(colour));
             Bitmap bitmap = new Bitmap(global::Module1.vWm * CellSize, global::Module1.vHm * CellSize);
             using (Graphics graphics = Graphics.FromImage(bitmap))
             {
@@ -232,13 +233,11 @@ namespace map
                 {
                     for (int y = 0; y < global::Module1.vHm; y++)
                     {
-                        using (SolidBrush brush = new SolidBrush(colors[global::Module1.ppMap[x][y].type]))
-                        {
-                            graphics.FillRectangle(brush, x * CellSize, y * CellSize, CellSize, CellSize);
-                        }
+                        graphics.FillRectangle(brushes[global::Module1.ppMap[x][y].type], x * CellSize, y * CellSize, CellSize, CellSize);
                     }
                 }
             }
+            Array.ForEach(brushes, brush => brush.Dispose());
             Image old = this.pictureBoxMap.Image;
             this.pictureBoxMap.Image = bitmap;
             if (old != null)
