@@ -383,13 +383,20 @@ internal partial class Module1
                 else
                 {
                     prev->next = region->next;
+
+                    if (region->next == null)
+                    {
+                        c->m_pLast = prev;
+                    }
                 }
 
                 delete(region);
                 c->m_nNumOfBlock--;
             }
-
-            prev = region;
+            else
+            {
+                prev = region;
+            }
         }
         while (true);
     }
@@ -416,17 +423,30 @@ internal partial class Module1
                 if (prev == null)
                 {
                     c->m_pHead = region->next;
+
+                    if (c->m_pHead == null)
+                    {
+                        c->m_pLast = null;
+                        c->pCurrent = null;
+                    }
                 }
                 else
                 {
                     prev->next = region->next;
+
+                    if (region->next == null)
+                    {
+                        c->m_pLast = prev;
+                    }
                 }
                 delete(region);
 
                 c->m_nNumOfBlock--;
             }
-
-            prev = region;
+            else
+            {
+                prev = region;
+            }
         }
         while (true);
     }
