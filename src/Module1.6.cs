@@ -1118,7 +1118,7 @@ unsafe	internal static void czko(CIDList* c, int ID)
 				}
 			}
 			// previous stays null only when the head is null or the head value is already at least
-			// ID, so the new node then goes at the front.
+			// ID, so the new node then goes at the front unless the head already holds ID.
 			if (previous != null)
 			{
 				if (current != null)
@@ -1146,7 +1146,7 @@ unsafe	internal static void czko(CIDList* c, int ID)
 					*(int*)((byte*)previous + 4) = (int)current;
 				}
 			}
-			else
+			else if ((current == null) || (*(int*)current != ID))
 			{
 				// Front insertion: the new node points at the old head, which may be null for an
 				// empty list, and the head pointer at offset 4 of c is then moved to it. Example:
