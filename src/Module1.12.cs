@@ -176,17 +176,14 @@ partial class Module1
         checked
         {
             int C;
-            sbyte* n11;
             int B;
-            n11 = (sbyte*)ermh(0u);
-            n11 = pStr;
             C = 0;
             {
                 // The test below reads the byte at C + 1 and still stays inside the string,
                 // because the byte at C is known not to be the terminator.
-                while ((*(byte*)((sbyte*)n11 + C) != 0))
+                while ((*(byte*)(pStr + C) != 0))
                 {
-                    if ((((*(byte*)((sbyte*)n11 + C) < 48) | (*(byte*)((sbyte*)n11 + C) > 57)) & (*(byte*)((sbyte*)n11 + C) != 45)) | ((*(byte*)((sbyte*)n11 + C) == 45) & (C != 0)) | ((*(byte*)((sbyte*)n11 + C) == 45) & (*(byte*)((sbyte*)n11 + 1 + C) == 0)) | ((*(byte*)((sbyte*)n11 + C) == 45) & (*(byte*)((sbyte*)n11 + 1 + C) == 48)))
+                    if ((((*(byte*)(pStr + C) < 48) | (*(byte*)(pStr + C) > 57)) & (*(byte*)(pStr + C) != 45)) | ((*(byte*)(pStr + C) == 45) & (C != 0)) | ((*(byte*)(pStr + C) == 45) & (*(byte*)(pStr + 1 + C) == 0)) | ((*(byte*)(pStr + C) == 45) & (*(byte*)(pStr + 1 + C) == 48)))
                     {
                         return 0;
                     }
@@ -210,11 +207,8 @@ partial class Module1
         checked
         {
             int C;
-            sbyte* n16;
             int E;
             int B;
-            n16 = (sbyte*)ermh(0u);
-            n16 = pStr;
             switch (Sep)
             {
                 case 46:
@@ -223,23 +217,23 @@ partial class Module1
                         E = 0;
                         C = 0;
                         {
-                            while ((*(byte*)((sbyte*)n16 + C) != 0))
+                            while ((*(byte*)(pStr + C) != 0))
                             {
                                 // E records that a separator was already seen, so a second
                                 // separator rejects the string before E is set again.
-                                if (((E == 1) & (*(byte*)((sbyte*)n16 + C) == Sep)))
+                                if (((E == 1) & (*(byte*)(pStr + C) == Sep)))
                                 {
                                     return 0;
                                 }
 
-                                if (((E == 0) & (*(byte*)((sbyte*)n16 + C) == Sep)))
+                                if (((E == 0) & (*(byte*)(pStr + C) == Sep)))
                                 {
                                     E = 1;
                                 }
 
                                 // On top of the integer rules, the separator may not be last and
                                 // may not come straight after the minus.
-                                if ((((*(byte*)((sbyte*)n16 + C) < 48) | (*(byte*)((sbyte*)n16 + C) > 57)) & (*(byte*)((sbyte*)n16 + C) != 45) & (*(byte*)((sbyte*)n16 + C) != Sep)) | ((*(byte*)((sbyte*)n16 + C) == 45) & (C != 0)) | ((*(byte*)((sbyte*)n16 + C) == 45) & (*(byte*)((sbyte*)n16 + 1 + C) == 0)) | ((*(byte*)((sbyte*)n16 + C) == 45) & (*(byte*)((sbyte*)n16 + 1 + C) == 48)) | ((*(byte*)((sbyte*)n16 + C) == Sep) & (*(byte*)((sbyte*)n16 + 1 + C) == 0)) | ((*(byte*)((sbyte*)n16 + C) == 45) & (*(byte*)((sbyte*)n16 + 1 + C) == Sep)))
+                                if ((((*(byte*)(pStr + C) < 48) | (*(byte*)(pStr + C) > 57)) & (*(byte*)(pStr + C) != 45) & (*(byte*)(pStr + C) != Sep)) | ((*(byte*)(pStr + C) == 45) & (C != 0)) | ((*(byte*)(pStr + C) == 45) & (*(byte*)(pStr + 1 + C) == 0)) | ((*(byte*)(pStr + C) == 45) & (*(byte*)(pStr + 1 + C) == 48)) | ((*(byte*)(pStr + C) == Sep) & (*(byte*)(pStr + 1 + C) == 0)) | ((*(byte*)(pStr + C) == 45) & (*(byte*)(pStr + 1 + C) == Sep)))
                                 {
                                     return 0;
                                 }
@@ -1794,8 +1788,8 @@ partial class Module1
             {
                 loopVar1 = vWm - 1;
                 for (E = 0; E <= loopVar1; E = unchecked(E + 1))
-                    euiz(ppMap[E]);
-                euiz((void*)ppMap);
+                    free(ppMap[E]);
+                free((void*)ppMap);
                 ppMap = null;
             }
             vWm = 0;
@@ -1806,7 +1800,7 @@ partial class Module1
             // above uint.MaxValue / sizeof(MapCell*) would overflow the product, so the request is
             // pinned to uint.MaxValue instead of wrapping to a small size.
             var tempV5 = ((uint)vWm <= uint.MaxValue / (uint)sizeof(MapCell*)) ? (uint)(vWm * sizeof(MapCell*)) : uint.MaxValue;
-            ppMap = (MapCell**)euja(tempV5);
+            ppMap = (MapCell**)malloc(tempV5);
             loopVar2 = vWm - 1;
             MapCell* V00;
             for (C = 0; C <= loopVar2; C = unchecked(C + 1))
@@ -1814,7 +1808,7 @@ partial class Module1
                 // Each cell takes 84 bytes. Above 51130563 cells the product would leave the uint
                 // range, so the size is pinned to uint.MaxValue in the same way.
                 var tempV7 = ((uint)vHm <= 51130563U) ? (uint)(vHm * 84) : uint.MaxValue;
-                V00 = (MapCell*)euja(tempV7);
+                V00 = (MapCell*)malloc(tempV7);
                 ppMap[C] = V00;
             }
             fNewMap(ppMap, vWm, vHm);
@@ -2254,7 +2248,7 @@ partial class Module1
         if (vSizeArray == 0)
         {
             vSizeArray = 16;
-            pBase = (Base1*)euja((uint)(vSizeArray * 104));
+            pBase = (Base1*)malloc((uint)(vSizeArray * 104));
             for (C = 0; C < vSizeArray; C++)
             {
                 pBase[C] = new Base1();

@@ -30,34 +30,26 @@ internal partial class Module1
     internal static extern unsafe int MpqAddFileToArchiveEx(void* hMPQ, sbyte* lpSourceFileName, sbyte* lpDestFileName, uint dwFlags, uint dwCompressionType, uint dwCompressLevel);
 
     /// <summary>
-    /// Allocates Size bytes of unmanaged memory; euiz releases them.
+    /// Allocates Size bytes of unmanaged memory; free releases them.
     /// </summary>
-    internal static unsafe void* euja(uint Size)
+    internal static unsafe void* malloc(uint Size)
     {
         return (void*)Marshal.AllocHGlobal((IntPtr)Size);
     }
 
-    internal static unsafe void euiz(void* _Ptr)
+    internal static unsafe void free(void* _Ptr)
     {
         Marshal.FreeHGlobal((IntPtr)_Ptr);
     }
 
     internal static unsafe void* @new(uint Size)
     {
-        return euja(Size);
+        return malloc(Size);
     }
 
     internal static unsafe void delete(void* _Ptr)
     {
-        euiz(_Ptr);
-    }
-
-    /// <summary>
-    /// Turns a number into a pointer, as a cast of an integer to a pointer type does.
-    /// </summary>
-    internal static unsafe void* ermh(uint _Value)
-    {
-        return (void*)_Value;
+        free(_Ptr);
     }
 
     /// <summary>
