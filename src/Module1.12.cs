@@ -2266,7 +2266,7 @@ partial class Module1
         {
             return -1;
         }
-        // As in dina: after each hit the slots are scanned again from the first, since an id
+        // As in GetFreeRegionId: after each hit the slots are scanned again from the first, since an id
         // passed over may equal the new candidate.
         V0 = 0;
         for (E = 0; E < vSizeArray; E++)

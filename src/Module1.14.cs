@@ -24,12 +24,12 @@ unsafe struct RegionMap
 public unsafe struct WorldMap
 {
     /// <summary>
-    /// One-byte flag, read and written as a one-byte bool by dimn and dimo.
+    /// One-byte flag, read and written as a one-byte bool by GetMapInit and SetMapInit.
     /// </summary>
     [FieldOffset(1472)]
     internal bool _mapInit;
     /// <summary>
-    /// Region count kept by hand: each delete in dimt, dimu and dimv lowers it by one, so any new
+    /// Region count kept by hand: each delete in DeleteAllRegions, DeleteRegionsById and DeleteRegionsOfType lowers it by one, so any new
     /// insert or remove path must adjust it too.
     /// </summary>
     [FieldOffset(1476)]
@@ -42,7 +42,7 @@ public unsafe struct WorldMap
     [FieldOffset(1484)]
     internal RegionMap* m_pLast;
     /// <summary>
-    /// Shared walk cursor, reset by dimx and read through dimy. Every list walk here moves it, so
+    /// Shared walk cursor, reset by ResetRegionCursor and read through NextRegion. Every list walk here moves it, so
     /// two walks over one map cannot be interleaved.
     /// </summary>
     [FieldOffset(1488)]
@@ -299,14 +299,14 @@ internal partial class Module1
     /// Returned as a single byte to match the one-byte field layout.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool dimn(WorldMap* c)
+    internal static unsafe bool GetMapInit(WorldMap* c)
     {
         bool result = c->_mapInit;
 
         return result;
     }
 
-    internal static unsafe void dimo(WorldMap* c, [MarshalAs(UnmanagedType.U1)] bool _MapInit)
+    internal static unsafe void SetMapInit(WorldMap* c, [MarshalAs(UnmanagedType.U1)] bool _MapInit)
     {
         c->_mapInit = _MapInit;
     }
@@ -314,18 +314,18 @@ internal partial class Module1
     /// <summary>
     /// Deletes every region and resets the list.
     /// </summary>
-    internal static unsafe void dimt(WorldMap* c)
+    internal static unsafe void DeleteAllRegions(WorldMap* c)
     {
         RegionMap* region;
 
         // The cursor must start at the head, or the regions before it are never deleted.
-        dimx(c);
+        ResetRegionCursor(c);
         do
         {
-            region = dimy(c);
+            region = NextRegion(c);
             if (region == null)
             {
-                // The walk relies on dimy returning null at the end of the list.
+                // The walk relies on NextRegion returning null at the end of the list.
                 break;
             }
 
@@ -350,14 +350,14 @@ internal partial class Module1
     /// Removes every region whose id equals _Id, not just the first one, and relinks the list
     /// around each removed region.
     /// </summary>
-    internal static unsafe void dimu(WorldMap* c, int _Id)
+    internal static unsafe void DeleteRegionsById(WorldMap* c, int _Id)
     {
         RegionMap* region;
         RegionMap* prev = null;
-        dimx(c);
+        ResetRegionCursor(c);
         do
         {
-            region = dimy(c);
+            region = NextRegion(c);
 
             if (region == null)
             {
@@ -402,16 +402,16 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Removes every region whose n_id equals _Type, matching on the same field as dimu.
+    /// Removes every region whose n_id equals _Type, matching on the same field as DeleteRegionsById.
     /// </summary>
-    internal static unsafe void dimv(WorldMap* c, int _Type)
+    internal static unsafe void DeleteRegionsOfType(WorldMap* c, int _Type)
     {
         RegionMap* prev = null;
-        dimx(c);
+        ResetRegionCursor(c);
         RegionMap* region;
         do
         {
-            region = dimy(c);
+            region = NextRegion(c);
 
             if (region == null)
             {
@@ -454,7 +454,7 @@ internal partial class Module1
     /// <summary>
     /// Returns the hand-kept count, not a walk of the list.
     /// </summary>
-    internal static unsafe int dimw(WorldMap* c)
+    internal static unsafe int GetRegionCount(WorldMap* c)
     {
         int result = c->m_nNumOfBlock;
 
@@ -464,7 +464,7 @@ internal partial class Module1
     /// <summary>
     /// Moves the shared cursor back to the head; every walk begins here.
     /// </summary>
-    internal static unsafe void dimx(WorldMap* c)
+    internal static unsafe void ResetRegionCursor(WorldMap* c)
     {
         c->pCurrent = c->m_pHead;
     }
@@ -473,7 +473,7 @@ internal partial class Module1
     /// Returns the smallest non-negative id not used by any region. Example: ids {0, 1, 3} give 2,
     /// and an empty list gives 0.
     /// </summary>
-    internal static unsafe int dina(WorldMap* c)
+    internal static unsafe int GetFreeRegionId(WorldMap* c)
     {
         RegionMap* temp;
         bool itemExist;
@@ -484,11 +484,11 @@ internal partial class Module1
             // After each hit the whole list is scanned again from the head, because an id already
             // passed over may equal the new candidate. This costs up to n * n steps.
             itemExist = false;
-            dimx(c);
+            ResetRegionCursor(c);
  
             do
             {
-                temp = dimy(c);
+                temp = NextRegion(c);
 
                 if (temp == null)
                 {
@@ -510,12 +510,12 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe void dinc(WorldMap* c, int _BaseN)
+    internal static unsafe void SetBaseN(WorldMap* c, int _BaseN)
     {
         c->_BaseN = _BaseN;
     }
 
-    internal static unsafe int dind(WorldMap* c)
+    internal static unsafe int GetBaseN(WorldMap* c)
     {
         int result = c->_BaseN;
 
@@ -523,26 +523,26 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Forwards to cuar with the same arguments.
+    /// Forwards to AssignString with the same arguments.
     /// </summary>
-    internal static unsafe std.fn* ctxm(std.fn* c, std.fn* _Right)
+    internal static unsafe std.fn* CopyString(std.fn* c, std.fn* _Right)
     {
-        std.fn* result = cuar(c, _Right);
+        std.fn* result = AssignString(c, _Right);
 
         return result;
     }
 
-    internal static unsafe sbyte* dinf(std.fn* c)
+    internal static unsafe sbyte* GetCString(std.fn* c)
     {
-        sbyte* result = cuau(c);
+        sbyte* result = GetStringBuffer(c);
 
         return result;
     }
 
-    internal static unsafe std.fn* cuar(std.fn* c, std.fn* _Right)
+    internal static unsafe std.fn* AssignString(std.fn* c, std.fn* _Right)
     {
         // Delegates to the four-argument overload with start 0 and bwu as the last argument.
-        std.fn* result = cuar(c, _Right, 0u, bwu);
+        std.fn* result = AssignString(c, _Right, 0u, bwu);
 
         return result;
     }

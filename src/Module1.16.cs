@@ -1107,7 +1107,7 @@ internal partial class Module1
 	/// zero when equal, negative or positive by the first differing byte. Both buffers must hold at
 	/// least _Count bytes. A count of 0 returns 0.
 	/// </summary>
-	internal static unsafe int dmkg(sbyte* _First1, sbyte* _First2, uint _Count)
+	internal static unsafe int CompareChars(sbyte* _First1, sbyte* _First2, uint _Count)
 	{
 		int result = memcmp((void*)_First1, (void*)_First2, _Count);
 		return result;
@@ -1169,9 +1169,9 @@ internal partial class Module1
 	/// 20 of c to the five-argument overload, along with two values taken from _Right. Zero means
 	/// equal.
 	/// </summary>
-	internal static unsafe int dmlg(std.fn* c, std.fn* _Right)
+	internal static unsafe int CompareString(std.fn* c, std.fn* _Right)
 	{
-		int result = dmlg(c, 0u, (uint)(*(int*)((byte*)c + 20)), cuau(_Right), cuas(_Right));
+		int result = CompareString(c, 0u, (uint)(*(int*)((byte*)c + 20)), GetStringBuffer(_Right), GetStringLength(_Right));
 		return result;
 	}
 
@@ -1179,7 +1179,7 @@ internal partial class Module1
 	/// Copies the data held at offset 28 of c into e through cuax, then returns e so the call can
 	/// be chained.
 	/// </summary>
-	internal static unsafe std.gl* dmlh(std.fn* c, std.gl* e)
+	internal static unsafe std.gl* GetStringAllocator(std.fn* c, std.gl* e)
 	{
 		cuax(e, (std.gl*)((byte*)c + 28));
 		std.gl* result = e;
@@ -1191,11 +1191,11 @@ internal partial class Module1
 	/// counts as not equal.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool dmlm(std.fn* _Left, std.fn* _Right)
+	internal static unsafe bool StringsEqual(std.fn* _Left, std.fn* _Right)
 	{
 		bool result = false;
 		int num;
-		if (Module1.dmlg(_Left, _Right) == 0)
+		if (Module1.CompareString(_Left, _Right) == 0)
 		{
 			num = 1;
 		}

@@ -2062,10 +2062,10 @@ internal partial class Module1
     /// </summary>
     internal static unsafe CTrigString* dwsx(CTrigString *c,CTrigString *e)
     {
-        // The member at offset 4 is copied through ctxm rather than by raw bytes, because it is a
-        // std object that manages its own storage. If ctxm throws, the int at offset 36 is left
+        // The member at offset 4 is copied through CopyString rather than by raw bytes, because it is a
+        // std object that manages its own storage. If CopyString throws, the int at offset 36 is left
         // untouched.
-        ctxm((std.fn*)((nint)c + 4),(std.fn*)((nint)e + 4));
+        CopyString((std.fn*)((nint)c + 4),(std.fn*)((nint)e + 4));
         *(int*)((nint)c + 36) = *(int*)((nint)e + 36);
         // Returning the destination rather than the source keeps the result usable as the left
         // side of a further copy.

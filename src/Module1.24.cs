@@ -347,10 +347,10 @@ internal partial class Module1
         // Copies only the type id, the type and the three start coordinates from e into c; any
         // other field of c is left as it was. The return value is c, so calls can be chained.
         c->anon.unit_type_id = e->anon.unit_type_id;
-        // The type is copied through ctxm with both addresses rather than by plain assignment, so
-        // whatever copy rule ctxm applies to this field is kept. Pointing c and e at the same
+        // The type is copied through CopyString with both addresses rather than by plain assignment, so
+        // whatever copy rule CopyString applies to this field is kept. Pointing c and e at the same
         // record makes every step copy a field onto itself.
-        ctxm(&c->anon.unit_type, &e->anon.unit_type);
+        CopyString(&c->anon.unit_type, &e->anon.unit_type);
         // Each start coordinate is copied on its own, so x, y and z all come from e even if e is
         // changed between these lines only by this method.
         c->anon.start_position_x = e->anon.start_position_x;

@@ -1264,13 +1264,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Forwards to dtim with the same arguments and returns its result unchanged.
+    /// Forwards to AssignString with the same arguments and returns its result unchanged.
     /// </summary>
-    internal unsafe static std.fn* dtil(
+    internal unsafe static std.fn* CopyString(
       std.fn* c,
       sbyte* _Ptr)
     {
-        return dtim(c, _Ptr);
+        return AssignString(c, _Ptr);
     }
 
     internal unsafe static void edtv() => Module1.bwc = 0;

@@ -445,11 +445,11 @@ internal partial class Module1
 	/// </summary>
 	unsafe internal static CTilesetGroup* efpt(CTilesetGroup* c, CTilesetGroup* e)
 	{
-		// The three std.fn members sit 32 bytes apart (4, 36, 68) and are copied through ctxm
+		// The three std.fn members sit 32 bytes apart (4, 36, 68) and are copied through CopyString
 		// rather than by raw bytes. A plain byte copy would leave both records sharing one buffer.
-		ctxm((std.fn*)((ulong)(nint)c + 4uL), (std.fn*)((ulong)(nint)e + 4uL));
-		ctxm((std.fn*)((ulong)(nint)c + 36uL), (std.fn*)((ulong)(nint)e + 36uL));
-		ctxm((std.fn*)((ulong)(nint)c + 68uL), (std.fn*)((ulong)(nint)e + 68uL));
+		CopyString((std.fn*)((ulong)(nint)c + 4uL), (std.fn*)((ulong)(nint)e + 4uL));
+		CopyString((std.fn*)((ulong)(nint)c + 36uL), (std.fn*)((ulong)(nint)e + 36uL));
+		CopyString((std.fn*)((ulong)(nint)c + 68uL), (std.fn*)((ulong)(nint)e + 68uL));
 		*(int*)((ulong)(nint)c + 100uL) = *(int*)((ulong)(nint)e + 100uL);
 		*(float*)((ulong)(nint)c + 104uL) = *(float*)((ulong)(nint)e + 104uL);
 		*(sbyte*)((ulong)(nint)c + 108uL) = *(sbyte*)((ulong)(nint)e + 108uL);
@@ -457,26 +457,26 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Inequality between a std.fn and a C string: the exact negation of dmlm with the same
+	/// Inequality between a std.fn and a C string: the exact negation of StringsEqual with the same
 	/// argument order.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	unsafe internal static bool efqd(std.fn* _Left, sbyte* _Right)
+	unsafe internal static bool StringsDiffer(std.fn* _Left, sbyte* _Right)
 	{
-		return !dmlm(_Left, _Right);
+		return !StringsEqual(_Left, _Right);
 	}
 
 	/// <summary>
-	/// Equality with the C string on the left. The arguments are swapped before calling dmlg, so
-	/// dmlg always receives the std.fn first and the two dmlm overloads agree for either operand
+	/// Equality with the C string on the left. The arguments are swapped before calling CompareString, so
+	/// CompareString always receives the std.fn first and the two StringsEqual overloads agree for either operand
 	/// order.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	unsafe internal static bool dmlm(sbyte* _Left, std.fn* _Right)
+	unsafe internal static bool StringsEqual(sbyte* _Left, std.fn* _Right)
 	{
-		// dmlg returns 0 for equal contents. Any nonzero result, of either sign, counts as not
+		// CompareString returns 0 for equal contents. Any nonzero result, of either sign, counts as not
 		// equal.
-		return (sbyte)((dmlg(_Right, _Left) == 0) ? 1 : 0) != 0;
+		return (sbyte)((CompareString(_Right, _Left) == 0) ? 1 : 0) != 0;
 	}
 
 	unsafe internal static void efqi()
@@ -495,12 +495,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Equality with the std.fn on the left. The arguments go to dmlg in the order given.
+	/// Equality with the std.fn on the left. The arguments go to CompareString in the order given.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	unsafe internal static bool dmlm(std.fn* _Left, sbyte* _Right)
+	unsafe internal static bool StringsEqual(std.fn* _Left, sbyte* _Right)
 	{
-		return (sbyte)((dmlg(_Left, _Right) == 0) ? 1 : 0) != 0;
+		return (sbyte)((CompareString(_Left, _Right) == 0) ? 1 : 0) != 0;
 	}
 
 	internal static void egcj()

@@ -238,7 +238,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Hands ctxm the address eight bytes into the exception object, so that member must stay at
+    /// Hands CopyString the address eight bytes into the exception object, so that member must stay at
     /// offset 8. Changing the CWar3FileException layout without updating this offset would make the
     /// message land in the wrong place.
     /// </summary>
@@ -246,7 +246,7 @@ internal partial class Module1
     {
         // The pointer arithmetic goes through nint, so the offset is in bytes whatever
         // CWar3FileException is declared as.
-        ctxm((std.fn*)((nint)exception + 8), strMessage);
+        CopyString((std.fn*)((nint)exception + 8), strMessage);
     }
 
     internal static unsafe void ekzj(CWar3FileException* exception)

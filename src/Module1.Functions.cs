@@ -86,7 +86,7 @@ internal partial class Module1
     /// Returns the region under the walk cursor and moves the cursor to the next one; null once the
     /// walk has passed the last region.
     /// </summary>
-    internal static unsafe RegionMap* dimy(WorldMap* c)
+    internal static unsafe RegionMap* NextRegion(WorldMap* c)
     {
         RegionMap* region = c->pCurrent;
         if (region != null)
@@ -100,7 +100,7 @@ internal partial class Module1
     /// The string keeps its characters in the 16 bytes at offset 4 while its capacity at offset 24
     /// is below 16, and otherwise at the address stored there. Its length sits at offset 20.
     /// </summary>
-    internal static unsafe sbyte* cuau(std.fn* c)
+    internal static unsafe sbyte* GetStringBuffer(std.fn* c)
     {
         if (*(int*)((byte*)c + 24) < 16)
         {
@@ -109,7 +109,7 @@ internal partial class Module1
         return (sbyte*)*(int*)((byte*)c + 4);
     }
 
-    internal static unsafe uint cuas(std.fn* c)
+    internal static unsafe uint GetStringLength(std.fn* c)
     {
         return (uint)*(int*)((byte*)c + 20);
     }
@@ -118,14 +118,14 @@ internal partial class Module1
     /// Assigns a copy of the zero-terminated _Ptr. The new characters are copied before the old
     /// buffer is released, so _Ptr may point into c itself.
     /// </summary>
-    internal static unsafe std.fn* dtim(std.fn* c, sbyte* _Ptr)
+    internal static unsafe std.fn* AssignString(std.fn* c, sbyte* _Ptr)
     {
         uint length = strlen(_Ptr);
         sbyte* buffer = (sbyte*)@new(length + 1);
         Buffer.MemoryCopy(_Ptr, buffer, length + 1, length + 1);
         if (*(int*)((byte*)c + 24) >= 16)
         {
-            delete(cuau(c));
+            delete(GetStringBuffer(c));
         }
         *(int*)((byte*)c + 4) = (int)buffer;
         *(int*)((byte*)c + 20) = (int)length;
@@ -136,14 +136,14 @@ internal partial class Module1
     /// <summary>
     /// Assigns at most _Count characters of _Right from _Roff on.
     /// </summary>
-    internal static unsafe std.fn* cuar(std.fn* c, std.fn* _Right, uint _Roff, uint _Count)
+    internal static unsafe std.fn* AssignString(std.fn* c, std.fn* _Right, uint _Roff, uint _Count)
     {
-        uint length = Math.Min(cuas(_Right) - _Roff, _Count);
-        dtim(c, cuau(_Right) + _Roff);
-        if (length < cuas(c))
+        uint length = Math.Min(GetStringLength(_Right) - _Roff, _Count);
+        AssignString(c, GetStringBuffer(_Right) + _Roff);
+        if (length < GetStringLength(c))
         {
             *(int*)((byte*)c + 20) = (int)length;
-            cuau(c)[length] = 0;
+            GetStringBuffer(c)[length] = 0;
         }
         return c;
     }
@@ -152,10 +152,10 @@ internal partial class Module1
     /// Compares at most _N0 characters of c from _Off on with the _Count characters of _Ptr: 0 when
     /// they are equal, below 0 when c's part sorts first, above 0 when it sorts last.
     /// </summary>
-    internal static unsafe int dmlg(std.fn* c, uint _Off, uint _N0, sbyte* _Ptr, uint _Count)
+    internal static unsafe int CompareString(std.fn* c, uint _Off, uint _N0, sbyte* _Ptr, uint _Count)
     {
-        uint length = Math.Min(_N0, cuas(c) - _Off);
-        int result = memcmp(cuau(c) + _Off, _Ptr, Math.Min(length, _Count));
+        uint length = Math.Min(_N0, GetStringLength(c) - _Off);
+        int result = memcmp(GetStringBuffer(c) + _Off, _Ptr, Math.Min(length, _Count));
         if (result != 0)
         {
             return result;
@@ -163,9 +163,9 @@ internal partial class Module1
         return length.CompareTo(_Count);
     }
 
-    internal static unsafe int dmlg(std.fn* c, sbyte* _Ptr)
+    internal static unsafe int CompareString(std.fn* c, sbyte* _Ptr)
     {
-        return dmlg(c, 0u, cuas(c), _Ptr, strlen(_Ptr));
+        return CompareString(c, 0u, GetStringLength(c), _Ptr, strlen(_Ptr));
     }
 
     /// <summary>
