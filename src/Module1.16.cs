@@ -1176,12 +1176,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copies the data held at offset 28 of c into e through cuax, then returns e so the call can
+	/// Copies the data held at offset 28 of c into e through CopyAllocator, then returns e so the call can
 	/// be chained.
 	/// </summary>
 	internal static unsafe std.gl* GetStringAllocator(std.fn* c, std.gl* e)
 	{
-		cuax(e, (std.gl*)((byte*)c + 28));
+		CopyAllocator(e, (std.gl*)((byte*)c + 28));
 		std.gl* result = e;
 		return result;
 	}
@@ -1226,12 +1226,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The negation of dmlx.
+	/// The negation of AllocatorsEqual.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool dmlp(std.gl* _Left, std.gl* _Right)
+	internal static unsafe bool AllocatorsDiffer(std.gl* _Left, std.gl* _Right)
 	{
-		bool result = !Module1.dmlx(_Left, _Right);
+		bool result = !Module1.AllocatorsEqual(_Left, _Right);
 		return result;
 	}
 
@@ -1251,10 +1251,10 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Always returns true for any pair of arguments, so dmlp always returns false.
+	/// Always returns true for any pair of arguments, so AllocatorsDiffer always returns false.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool dmlx(std.gl* c, std.gl* e)
+	internal static unsafe bool AllocatorsEqual(std.gl* c, std.gl* e)
 	{
 		bool result = true;
 		return result;

@@ -312,7 +312,7 @@ partial class Module1
 	/// head of its iterator list, so a caller can unlink or insert through that address. Callers
 	/// must check for null before dereferencing.
 	/// </summary>
-	internal static unsafe std._Iterator_base12 **dbru(std._Container_base12 *_Cont)
+	internal static unsafe std._Iterator_base12 **GetFirstIteratorLink(std._Container_base12 *_Cont)
 	{
 		std._Iterator_base12 **result = (_Cont->_Myproxy == null) ? ((std._Iterator_base12 **)null) : (&(_Cont->_Myproxy->_Myfirstiter));
 		return (result);
@@ -324,7 +324,7 @@ partial class Module1
 	/// This clears both links so that a new iterator starts detached: no owning proxy and no next
 	/// entry. It returns the same pointer so that calls can be chained.
 	/// </summary>
-	internal static unsafe std._Iterator_base12 *cslw(std._Iterator_base12 *_Thisptr)
+	internal static unsafe std._Iterator_base12 *InitIterator(std._Iterator_base12 *_Thisptr)
 	{
 		_Thisptr->_Myproxy = null;
 
@@ -340,7 +340,7 @@ partial class Module1
 	/// This clears only the proxy link and leaves _Mynextiter untouched. The next link still points
 	/// at its old value until something overwrites it.
 	/// </summary>
-	internal static unsafe void dbrv(std._Iterator_base12 *_Thisptr)
+	internal static unsafe void ClearIteratorOwner(std._Iterator_base12 *_Thisptr)
 	{
 		_Thisptr->_Myproxy = null;
 	}
@@ -351,7 +351,7 @@ partial class Module1
 	/// This returns the address of the next link, not its value, so the caller can write through it
 	/// to splice the iterator list.
 	/// </summary>
-	internal static unsafe std._Iterator_base12 **dbrx(std._Iterator_base12 *_Thisptr)
+	internal static unsafe std._Iterator_base12 **GetNextIteratorLink(std._Iterator_base12 *_Thisptr)
 	{
 		return (&(_Thisptr->_Mynextiter));
 	}

@@ -1322,26 +1322,26 @@ internal partial class Module1 {
     /// <summary>
     /// Destroying an iterator passes down the same chain and ends in the _Iterator_base12 teardown.
     /// </summary>
-    internal static unsafe void dcys(std.lx* iterator) {
-        dcyt(((std.ly*)(iterator)));
+    internal static unsafe void DestroyIterator(std.lx* iterator) {
+        DestroyIterator(((std.ly*)(iterator)));
     }
     
-    internal static unsafe void dcyt(std.ly* iterator) {
-        dcyu(((std.lz*)(iterator)));
+    internal static unsafe void DestroyIterator(std.ly* iterator) {
+        DestroyIterator(((std.lz*)(iterator)));
     }
     
-    internal static unsafe void dcyu(std.lz* iterator) {
-        dcyv(((std.ma*)(iterator)));
+    internal static unsafe void DestroyIterator(std.lz* iterator) {
+        DestroyIterator(((std.ma*)(iterator)));
     }
     
-    internal static unsafe void dcyv(std.ma* iterator) {
-        csly(((std._Iterator_base12*)(iterator)));
+    internal static unsafe void DestroyIterator(std.ma* iterator) {
+        DetachIterator(((std._Iterator_base12*)(iterator)));
     }
     
-    internal static unsafe int dcyy(CMiniMap* miniMap) {
+    internal static unsafe int GetIconCount(CMiniMap* miniMap) {
         // The count is stored unsigned and cast to int here. A count above int.MaxValue would come
-        // out negative, but ddav caps list size well below that.
-        int count = (((int)(dczp(((std.mb*)(((byte*)(miniMap) + 20)))))));
+        // out negative, but GetAllocatorMaxSize caps list size well below that.
+        int count = (((int)(GetListSize(((std.mb*)(((byte*)(miniMap) + 20)))))));
         return count;
     }
     
@@ -1349,14 +1349,14 @@ internal partial class Module1 {
     /// Walks down the iterator class chain, lx to ly to lz to ma, and each level copies its own
     /// part. The original target is returned for chaining.
     /// </summary>
-    internal static unsafe std.lx* dcza(std.lx* target, std.lx* source) {
-        dczb(((std.ly*)(target)), ((std.ly*)(source)));
+    internal static unsafe std.lx* AssignIterator(std.lx* target, std.lx* source) {
+        AssignIterator(((std.ly*)(target)), ((std.ly*)(source)));
         std.lx* result = target;
         return result;
     }
     
-    internal static unsafe std.ly* dczb(std.ly* target, std.ly* source) {
-        dczc(((std.lz*)(target)), ((std.lz*)(source)));
+    internal static unsafe std.ly* AssignIterator(std.ly* target, std.ly* source) {
+        AssignIterator(((std.lz*)(target)), ((std.lz*)(source)));
         std.ly* result = target;
         return result;
     }
@@ -1365,8 +1365,8 @@ internal partial class Module1 {
     /// Copies the iterator's base part first, then its node pointer at offset 8, so the target is
     /// registered with the same owner before it takes the source's position.
     /// </summary>
-    internal static unsafe std.lz* dczc(std.lz* target, std.lz* source) {
-        dczd(((std.ma*)(target)), ((std.ma*)(source)));
+    internal static unsafe std.lz* AssignIterator(std.lz* target, std.lz* source) {
+        AssignIterator(((std.ma*)(target)), ((std.ma*)(source)));
         *((int*)(((byte*)(target) + 8))) = *((int*)(((byte*)(source) + 8)));
         std.lz* result = target;
         return result;
@@ -1376,8 +1376,8 @@ internal partial class Module1 {
     /// The lowest level delegates to _Iterator_base12 copying, which carries over the iterator's
     /// registration with its owner.
     /// </summary>
-    internal static unsafe std.ma* dczd(std.ma* target, std.ma* source) {
-        cslx(((std._Iterator_base12*)(target)), ((std._Iterator_base12*)(source)));
+    internal static unsafe std.ma* AssignIterator(std.ma* target, std.ma* source) {
+        AssignIterator(((std._Iterator_base12*)(target)), ((std._Iterator_base12*)(source)));
         std.ma* result = target;
         return result;
     }
@@ -1385,11 +1385,11 @@ internal partial class Module1 {
     /// <summary>
     /// Clears the minimap's icon list only when it holds entries. An empty list is left untouched.
     /// </summary>
-    internal static unsafe void dczh(CMiniMap* miniMap) {
+    internal static unsafe void ClearIcons(CMiniMap* miniMap) {
         // The minimap's icon list starts 20 bytes into the CMiniMap object. The same offset is
-        // used for counting in dczy.
-        if (!dczq(((std.mb*)(((byte*)(miniMap) + 20))))) {
-            dczs(((std.mb*)(((byte*)(miniMap) + 20))));
+        // used for counting in GetIconCount.
+        if (!IsListEmpty(((std.mb*)(((byte*)(miniMap) + 20))))) {
+            EmptyList(((std.mb*)(((byte*)(miniMap) + 20))));
         }
     }
     
@@ -1398,7 +1398,7 @@ internal partial class Module1 {
     /// the target keeps its own first field. Returns the target so calls can be chained like an
     /// assignment.
     /// </summary>
-    internal static unsafe CMMPIcon* dczk(CMMPIcon* target, CMMPIcon* source) {
+    internal static unsafe CMMPIcon* CopyIcon(CMMPIcon* target, CMMPIcon* source) {
         *((int*)(((byte*)(target) + 4))) = *((int*)(((byte*)(source) + 4)));
         *((int*)(((byte*)(target) + 8))) = *((int*)(((byte*)(source) + 8)));
         *((int*)(((byte*)(target) + 12))) = *((int*)(((byte*)(source) + 12)));
@@ -1411,7 +1411,7 @@ internal partial class Module1 {
     /// Returns the element count kept at offset 8. This is constant time and does not walk the
     /// nodes.
     /// </summary>
-    internal static unsafe uint dczp(std.mb* list) {
+    internal static unsafe uint GetListSize(std.mb* list) {
         uint count = ((uint)(*((int*)(((byte*)(list) + 8)))));
         return count;
     }
@@ -1420,10 +1420,10 @@ internal partial class Module1 {
     /// U1 marshals the bool as a single byte, so it matches a native one-byte bool.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool dczq(std.mb* list) {
+    internal static unsafe bool IsListEmpty(std.mb* list) {
         bool isEmpty;
         // Tests the stored count, not the sentinel links. Both agree only while the count is kept
-        // in step with the chain, as dczs keeps it.
+        // in step with the chain, as EmptyList keeps it.
         if ((*((int*)(((byte*)(list) + 8))) == 0)) {
             isEmpty = true;
         }
@@ -1439,55 +1439,55 @@ internal partial class Module1 {
     /// sentinel's two links are pointed back at itself before any node is freed, so the list is
     /// already valid and empty while the old nodes are still being released.
     /// </summary>
-    internal static unsafe void dczs(std.mb* list) {
-        ddad(list, list, 0);
+    internal static unsafe void EmptyList(std.mb* list) {
+        DetachIterators(list, list, 0);
         // The list stores its sentinel pointer at offset 4 and its element count at offset 8.
         // These offsets must match the native list layout exactly.
         std.mg._Node* head = *((std.mg._Node**)(((byte*)(list) + 4)));
         // Captures the first real node before the sentinel is relinked. After relinking, the old
         // chain can only be reached through this saved pointer.
-        std.mg._Node* node = *(ddag(head));
-        *(ddag(head)) = head;
-        *(ddah(head)) = head;
+        std.mg._Node* node = *(GetNextNodeLink(head));
+        *(GetNextNodeLink(head)) = head;
+        *(GetPrevNodeLink(head)) = head;
         *((int*)(((byte*)(list) + 8))) = 0;
         // The old chain is circular and ends where it meets the sentinel again. An already empty
         // list gives node == head at once, so nothing is freed.
         while (node != head) {
             // The next link must be read before the node is destroyed and deleted, because the
             // node's memory is gone after those two calls.
-            std.mg._Node* next = *(ddag(node));
+            std.mg._Node* next = *(GetNextNodeLink(node));
             // Runs the icon's destruction on the node's payload first, then frees the node memory.
             // Reversing these two calls would run the destruction on freed memory.
-            ddba(((std.mi*)(((byte*)(list) + 12))), node);
-            ddaj(((std.mi*)(((byte*)(list) + 12))), node, 1);
+            DestroyValue(((std.mi*)(((byte*)(list) + 12))), node);
+            FreeNode(((std.mi*)(((byte*)(list) + 12))), node, 1);
             node = next;
         }
     }
     
-    internal static unsafe std.lx* dczu(std.lx* iterator) {
-        dczy(((std.ly*)(iterator)));
+    internal static unsafe std.lx* InitIterator(std.lx* iterator) {
+        InitIterator(((std.ly*)(iterator)));
         return iterator;
     }
     
-    internal static unsafe CMMPIcon* dczv(std.lx* iterator) {
-        CMMPIcon* icon = ddak(((std.ly*)(iterator)));
+    internal static unsafe CMMPIcon* GetIteratorIcon(std.lx* iterator) {
+        CMMPIcon* icon = GetIteratorIcon(((std.ly*)(iterator)));
         return icon;
     }
     
-    internal static unsafe std.lx* dczw(std.lx* iterator) {
-        ddal(((std.ly*)(iterator)));
+    internal static unsafe std.lx* StepIterator(std.lx* iterator) {
+        StepIterator(((std.ly*)(iterator)));
         std.lx* result = iterator;
         return result;
     }
     
     /// <summary>
-    /// Returns the inverse of ddam's equality test, so it is true exactly when the two iterators
+    /// Returns the inverse of IteratorsEqual's equality test, so it is true exactly when the two iterators
     /// differ.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool dczx(std.ly* iterator, std.ly* _Right) {
+    internal static unsafe bool IteratorsDiffer(std.ly* iterator, std.ly* _Right) {
         bool notEqual;
-        if (!ddam(iterator, _Right)) {
+        if (!IteratorsEqual(iterator, _Right)) {
             notEqual = true;
         }
         else {
@@ -1498,73 +1498,73 @@ internal partial class Module1 {
     }
     
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe std.ly* dczy(std.ly* target, std.ly* source) {
-        dczz(((std.lz*)(target)), ((std.lz*)(source)));
+    internal static unsafe std.ly* InitIterator(std.ly* target, std.ly* source) {
+        InitIterator(((std.lz*)(target)), ((std.lz*)(source)));
         return target;
     }
     
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe std.ma* ddaa(std.ma* target, std.ma* source) {
-        cslw(((std._Iterator_base12*)(target)), ((std._Iterator_base12*)(source)));
+    internal static unsafe std.ma* InitIterator(std.ma* target, std.ma* source) {
+        InitIterator(((std._Iterator_base12*)(target)), ((std._Iterator_base12*)(source)));
         return target;
     }
     
     /// <summary>
-    /// Same operation as dczs. It is an unconditional clear, unlike dczh, which first checks for an
+    /// Same operation as EmptyList. It is an unconditional clear, unlike ClearIcons, which first checks for an
     /// empty list.
     /// </summary>
-    internal static unsafe void ddac(std.mb* list) {
-        dczs(list);
+    internal static unsafe void ClearList(std.mb* list) {
+        EmptyList(list);
     }
     
     /// <summary>
     /// The forward link of a node sits at offset 0 and the back link at offset 4. The icon payload
-    /// follows at offset 8, as ddap and ddbt read it.
+    /// follows at offset 8, as GetNodeIcon and DestroyNodeIcon read it.
     /// </summary>
-    internal static unsafe std.mg._Node** ddag(std.mg._Node* _Pnode) {
+    internal static unsafe std.mg._Node** GetNextNodeLink(std.mg._Node* _Pnode) {
         std.mg._Node** link = ((std.mg._Node**)(_Pnode));
         return link;
     }
     
-    internal static unsafe std.mg._Node** ddah(std.mg._Node* _Pnode) {
+    internal static unsafe std.mg._Node** GetPrevNodeLink(std.mg._Node* _Pnode) {
         std.mg._Node** link = ((std.mg._Node**)(((byte*)(_Pnode) + 4)));
         return link;
     }
     
     /// <summary>
-    /// Both allocator overloads return their argument and hold no state, so copying an allocator
+    /// Both return their first argument: the allocator holds no state, so copying an allocator
     /// copies nothing.
     /// </summary>
-    internal static unsafe std.mc* ddai(std.mc* allocator) {
+    internal static unsafe std.mc* InitAllocator(std.mc* allocator) {
         return allocator;
     }
     
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe std.mc* ddai(std.mc* target, std.mc* source) {
+    internal static unsafe std.mc* CopyAllocator(std.mc* target, std.mc* source) {
         return target;
     }
     
     /// <summary>
     /// The count argument is ignored. One node is freed per call no matter what count is passed.
     /// </summary>
-    internal static unsafe void ddaj(std.mi* allocator, std.mg._Node* _Ptr, uint count) {
+    internal static unsafe void FreeNode(std.mi* allocator, std.mg._Node* _Ptr, uint count) {
         delete(((void*)(_Ptr)));
     }
     
-    internal static unsafe std.lx* dczu(std.lx* iterator, std.mg._Node* _Pnode, std.mh* _Plist) {
-        dczy(((std.ly*)(iterator)), _Pnode, _Plist);
+    internal static unsafe std.lx* InitIterator(std.lx* iterator, std.mg._Node* _Pnode, std.mh* _Plist) {
+        InitIterator(((std.ly*)(iterator)), _Pnode, _Plist);
         return iterator;
     }
     
-    internal static unsafe std.ly* dczy(std.ly* iterator) {
-        dczz(((std.lz*)(iterator)));
+    internal static unsafe std.ly* InitIterator(std.ly* iterator) {
+        InitIterator(((std.lz*)(iterator)));
         return iterator;
     }
     
     /// <summary>
     /// The icon payload starts right after the two 4-byte links.
     /// </summary>
-    internal static unsafe CMMPIcon* ddap(std.mg._Node* _Pnode) {
+    internal static unsafe CMMPIcon* GetNodeIcon(std.mg._Node* _Pnode) {
         CMMPIcon* icon = ((CMMPIcon*)(((byte*)(_Pnode) + 8)));
         return icon;
     }
@@ -1572,35 +1572,35 @@ internal partial class Module1 {
     /// <summary>
     /// Allocation takes its size from _Count and passes 0 as the second argument.
     /// </summary>
-    internal static unsafe std.mg._Node* ddas(std.mi* allocator, uint _Count) {
-        std.mg._Node* node = ddbf(_Count, 0);
+    internal static unsafe std.mg._Node* AllocateNodes(std.mi* allocator, uint _Count) {
+        std.mg._Node* node = AllocateNodes(_Count, 0);
         return node;
     }
     
-    internal static unsafe std.ly* dczy(std.ly* iterator, std.mg._Node* _Pnode, std.mh* _Plist) {
-        dczz(((std.lz*)(iterator)), _Pnode, _Plist);
+    internal static unsafe std.ly* InitIterator(std.ly* iterator, std.mg._Node* _Pnode, std.mh* _Plist) {
+        InitIterator(((std.lz*)(iterator)), _Pnode, _Plist);
         return iterator;
     }
     
     /// <summary>
     /// Reads the node pointer stored at offset 8 in the iterator.
     /// </summary>
-    internal static unsafe std.mg._Node* ddat(std.lz* iterator) {
+    internal static unsafe std.mg._Node* GetIteratorNode(std.lz* iterator) {
         std.mg._Node* node = *((std.mg._Node**)(((byte*)(iterator) + 8)));
         return node;
     }
     
-    internal static unsafe std.ma* ddaa(std.ma* iterator) {
-        cslw(((std._Iterator_base12*)(iterator)));
+    internal static unsafe std.ma* InitIterator(std.ma* iterator) {
+        InitIterator(((std._Iterator_base12*)(iterator)));
         return iterator;
     }
     
     /// <summary>
-    /// The allocator sub-object is addressed at offset 13 of the list, but ddav never reads it. The
+    /// The allocator sub-object is addressed at offset 13 of the list, but GetAllocatorMaxSize never reads it. The
     /// result depends only on the fixed limit.
     /// </summary>
-    internal static unsafe uint ddau(std.mb* list) {
-        uint maxSize = ddav(((std.mc*)(((byte*)(list) + 13))));
+    internal static unsafe uint GetListMaxSize(std.mb* list) {
+        uint maxSize = GetAllocatorMaxSize(((std.mc*)(((byte*)(list) + 13))));
         return maxSize;
     }
     
@@ -1608,7 +1608,7 @@ internal partial class Module1 {
     /// The limit is a non-zero constant, so this always returns 214748364. The fallback to 1 only
     /// guards a zero limit.
     /// </summary>
-    internal static unsafe uint ddav(std.mc* allocator) {
+    internal static unsafe uint GetAllocatorMaxSize(std.mc* allocator) {
         // 214748364 is int.MaxValue / 10, rounded down.
         uint limit = 214748364;
         uint clamped;
@@ -1622,8 +1622,8 @@ internal partial class Module1 {
         return result;
     }
     
-    internal static unsafe void ddba(std.mi* _Alval, std.mg._Node* _Pdest) {
-        ddbl(_Alval, _Pdest);
+    internal static unsafe void DestroyValue(std.mi* _Alval, std.mg._Node* _Pdest) {
+        DestroyNode(_Alval, _Pdest);
     }
     
     internal static unsafe CMMPIcon* ddbb(CMMPIcon* _Val) {
@@ -1634,24 +1634,24 @@ internal partial class Module1 {
     /// <summary>
     /// Builds the icon in place at _Pdest from _Src. ddbp passes the source through unchanged.
     /// </summary>
-    internal static unsafe void ddbc(std.mc* _Alval, CMMPIcon* _Pdest, CMMPIcon* _Src) {
-        ddbk(_Alval, _Pdest, ddbp(_Src));
+    internal static unsafe void ConstructValue(std.mc* _Alval, CMMPIcon* _Pdest, CMMPIcon* _Src) {
+        ConstructIcon(_Alval, _Pdest, ddbp(_Src));
     }
     
-    internal static unsafe std.mi* ddbd(std.mi* target, std.mc* source) {
+    internal static unsafe std.mi* CopyAllocator(std.mi* target, std.mc* source) {
         return target;
     }
     
-    internal static unsafe std.gw* ddbe(std.gw* target, std.mi* source) {
+    internal static unsafe std.gw* CopyAllocator(std.gw* target, std.mi* source) {
         return target;
     }
     
-    internal static unsafe void ddbk(std.mc* allocator, CMMPIcon* _Ptr, CMMPIcon* _Val) {
-        ddbq(_Ptr, _Val);
+    internal static unsafe void ConstructIcon(std.mc* allocator, CMMPIcon* _Ptr, CMMPIcon* _Val) {
+        ConstructIcon(_Ptr, _Val);
     }
     
-    internal static unsafe void ddbl(std.mi* allocator, std.mg._Node* _Ptr) {
-        ddbr(_Ptr);
+    internal static unsafe void DestroyNode(std.mi* allocator, std.mg._Node* _Ptr) {
+        DestroyNode(_Ptr);
     }
     
     internal static unsafe void ddbm() {
@@ -1671,17 +1671,17 @@ internal partial class Module1 {
         return result;
     }
     
-    internal static unsafe void ddbr(std.mg._Node* _Ptr) {
-        ddbs(_Ptr, 0);
+    internal static unsafe void DestroyNode(std.mg._Node* _Ptr) {
+        DeleteNode(_Ptr, 0);
     }
     
     /// <summary>
     /// Always destroys the payload. The memory itself is released only when bit 0 of flags is set,
-    /// and ddbr passes 0, so memory is never freed on that path. The node pointer is returned
+    /// and DestroyNode passes 0, so memory is never freed on that path. The node pointer is returned
     /// either way.
     /// </summary>
-    internal static unsafe void* ddbs(std.mg._Node* node, uint flags) {
-        ddbt(node);
+    internal static unsafe void* DeleteNode(std.mg._Node* node, uint flags) {
+        DestroyNodeIcon(node);
         if (((flags & 1) != 0)) {
             delete(((void*)(node)));
         }
@@ -1689,8 +1689,8 @@ internal partial class Module1 {
         return result;
     }
     
-    internal static unsafe void ddbt(std.mg._Node* node) {
-        detx(((CMMPIcon*)(((byte*)(node) + 8))));
+    internal static unsafe void DestroyNodeIcon(std.mg._Node* node) {
+        DestroyIcon(((CMMPIcon*)(((byte*)(node) + 8))));
     }
     
     /// <summary>

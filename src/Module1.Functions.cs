@@ -171,7 +171,7 @@ internal partial class Module1
     /// <summary>
     /// The allocator holds no state, so its copy has nothing to take over.
     /// </summary>
-    internal static unsafe std.gl* cuax(std.gl* c, std.gl* _Right)
+    internal static unsafe std.gl* CopyAllocator(std.gl* c, std.gl* _Right)
     {
         return c;
     }
@@ -179,24 +179,24 @@ internal partial class Module1
     /// <summary>
     /// Copies an iterator: it starts detached, then takes over the source's container.
     /// </summary>
-    internal static unsafe std._Iterator_base12* cslw(std._Iterator_base12* _Thisptr, std._Iterator_base12* _Right)
+    internal static unsafe std._Iterator_base12* InitIterator(std._Iterator_base12* _Thisptr, std._Iterator_base12* _Right)
     {
-        cslw(_Thisptr);
-        return cslx(_Thisptr, _Right);
+        InitIterator(_Thisptr);
+        return AssignIterator(_Thisptr, _Right);
     }
 
     /// <summary>
     /// Makes the iterator belong to the container of _Right: it leaves its old container's list
     /// and goes first in the new one's.
     /// </summary>
-    internal static unsafe std._Iterator_base12* cslx(std._Iterator_base12* _Thisptr, std._Iterator_base12* _Right)
+    internal static unsafe std._Iterator_base12* AssignIterator(std._Iterator_base12* _Thisptr, std._Iterator_base12* _Right)
     {
         if (_Thisptr->_Myproxy != _Right->_Myproxy)
         {
-            csly(_Thisptr);
+            DetachIterator(_Thisptr);
             if (_Right->_Myproxy != null)
             {
-                *dbrx(_Thisptr) = _Right->_Myproxy->_Myfirstiter;
+                *GetNextIteratorLink(_Thisptr) = _Right->_Myproxy->_Myfirstiter;
                 _Right->_Myproxy->_Myfirstiter = _Thisptr;
                 _Thisptr->_Myproxy = _Right->_Myproxy;
             }
@@ -207,7 +207,7 @@ internal partial class Module1
     /// <summary>
     /// Takes the iterator out of its container's list and detaches it.
     /// </summary>
-    internal static unsafe void csly(std._Iterator_base12* _Thisptr)
+    internal static unsafe void DetachIterator(std._Iterator_base12* _Thisptr)
     {
         if (_Thisptr->_Myproxy == null)
         {
@@ -216,41 +216,41 @@ internal partial class Module1
         std._Iterator_base12** link = &_Thisptr->_Myproxy->_Myfirstiter;
         while (*link != null && *link != _Thisptr)
         {
-            link = dbrx(*link);
+            link = GetNextIteratorLink(*link);
         }
         if (*link == _Thisptr)
         {
             *link = _Thisptr->_Mynextiter;
         }
-        dbrv(_Thisptr);
+        ClearIteratorOwner(_Thisptr);
     }
 
     /// <summary>
     /// A list iterator holds its node at offset 8, after the two links of its base.
     /// </summary>
-    internal static unsafe void dczz(std.lz* iterator)
+    internal static unsafe void InitIterator(std.lz* iterator)
     {
-        ddaa((std.ma*)iterator);
+        InitIterator((std.ma*)iterator);
         *(int*)((byte*)iterator + 8) = 0;
     }
 
-    internal static unsafe void dczz(std.lz* target, std.lz* source)
+    internal static unsafe void InitIterator(std.lz* target, std.lz* source)
     {
-        ddaa((std.ma*)target, (std.ma*)source);
+        InitIterator((std.ma*)target, (std.ma*)source);
         *(int*)((byte*)target + 8) = *(int*)((byte*)source + 8);
     }
 
     /// <summary>
     /// An iterator on _Pnode that belongs to the list _Plist.
     /// </summary>
-    internal static unsafe void dczz(std.lz* iterator, std.mg._Node* _Pnode, std.mh* _Plist)
+    internal static unsafe void InitIterator(std.lz* iterator, std.mg._Node* _Pnode, std.mh* _Plist)
     {
-        ddaa((std.ma*)iterator);
+        InitIterator((std.ma*)iterator);
         *(int*)((byte*)iterator + 8) = (int)_Pnode;
-        std._Iterator_base12** first = dbru((std._Container_base12*)_Plist);
+        std._Iterator_base12** first = GetFirstIteratorLink((std._Container_base12*)_Plist);
         if (first != null)
         {
-            *dbrx((std._Iterator_base12*)iterator) = *first;
+            *GetNextIteratorLink((std._Iterator_base12*)iterator) = *first;
             *first = (std._Iterator_base12*)iterator;
             ((std._Iterator_base12*)iterator)->_Myproxy = ((std._Container_base12*)_Plist)->_Myproxy;
         }
@@ -260,61 +260,61 @@ internal partial class Module1
     /// Detaches the iterators of _Cont that stand on _Ptr, or on any node but the sentinel at
     /// offset 4 when _Ptr is 0.
     /// </summary>
-    internal static unsafe void ddad(std.mb* c, std.mb* _Cont, int _Ptr)
+    internal static unsafe void DetachIterators(std.mb* c, std.mb* _Cont, int _Ptr)
     {
-        std._Iterator_base12** link = dbru((std._Container_base12*)_Cont);
+        std._Iterator_base12** link = GetFirstIteratorLink((std._Container_base12*)_Cont);
         while (link != null && *link != null)
         {
             int node = *(int*)((byte*)*link + 8);
             if (node != *(int*)((byte*)_Cont + 4) && (_Ptr == 0 || node == _Ptr))
             {
                 std._Iterator_base12* iterator = *link;
-                *link = *dbrx(iterator);
-                dbrv(iterator);
+                *link = *GetNextIteratorLink(iterator);
+                ClearIteratorOwner(iterator);
             }
             else
             {
-                link = dbrx(*link);
+                link = GetNextIteratorLink(*link);
             }
         }
     }
 
-    internal static unsafe CMMPIcon* ddak(std.ly* iterator)
+    internal static unsafe CMMPIcon* GetIteratorIcon(std.ly* iterator)
     {
-        return ddap(ddat((std.lz*)iterator));
+        return GetNodeIcon(GetIteratorNode((std.lz*)iterator));
     }
 
     /// <summary>
     /// Steps the iterator to the next node through the node's forward link.
     /// </summary>
-    internal static unsafe std.ly* ddal(std.ly* iterator)
+    internal static unsafe std.ly* StepIterator(std.ly* iterator)
     {
-        *(int*)((byte*)iterator + 8) = (int)*ddag(ddat((std.lz*)iterator));
+        *(int*)((byte*)iterator + 8) = (int)*GetNextNodeLink(GetIteratorNode((std.lz*)iterator));
         return iterator;
     }
 
-    internal static unsafe bool ddam(std.ly* iterator, std.ly* _Right)
+    internal static unsafe bool IteratorsEqual(std.ly* iterator, std.ly* _Right)
     {
-        return ddat((std.lz*)iterator) == ddat((std.lz*)_Right);
+        return GetIteratorNode((std.lz*)iterator) == GetIteratorNode((std.lz*)_Right);
     }
 
     /// <summary>
     /// Room for _Count nodes: two 4-byte links and a 20-byte icon each.
     /// </summary>
-    internal static unsafe std.mg._Node* ddbf(uint _Count, int _Hint)
+    internal static unsafe std.mg._Node* AllocateNodes(uint _Count, int _Hint)
     {
         return (std.mg._Node*)@new(_Count * 28u);
     }
 
-    internal static unsafe void ddbq(CMMPIcon* _Ptr, CMMPIcon* _Val)
+    internal static unsafe void ConstructIcon(CMMPIcon* _Ptr, CMMPIcon* _Val)
     {
-        dczk(_Ptr, _Val);
+        CopyIcon(_Ptr, _Val);
     }
 
     /// <summary>
     /// An icon owns no memory of its own, so destroying it releases nothing.
     /// </summary>
-    internal static unsafe void detx(CMMPIcon* c)
+    internal static unsafe void DestroyIcon(CMMPIcon* c)
     {
     }
 
