@@ -8,11 +8,11 @@ struct CFloatPoint
 {
     public static unsafe void MarshalCopy(CFloatPoint* c, CFloatPoint* e)
     {
-        Module1.cybg(c, e);
+        Module1.CopyPoint(c, e);
     }
 
     public static unsafe void MarshalDestroy(CFloatPoint* c)
     {
-        Module1.cybi(c);
+        Module1.DestroyPoint(c);
     }
 }

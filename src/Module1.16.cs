@@ -1119,7 +1119,7 @@ internal partial class Module1
 	/// from offset 8, and its next link from offset 44. Example: counts 3, 5 and 2 sum to 10, so
 	/// the result is 5 / 10 * 100 = 50.0.
 	/// </summary>
-	internal static unsafe double dmlf(CStringCountList* c)
+	internal static unsafe double GetTopStringShare(CStringCountList* c)
 	{
 		CStringCountList.CListedStringCount* entry;
 		CStringCountList.CListedStringCount* top;
@@ -1374,7 +1374,7 @@ internal partial class Module1
 	/// Reads a 16-bit signed field at offset 36 of the Targa record and widens it to int. A value
 	/// above 32767 stored there comes back negative.
 	/// </summary>
-	internal static unsafe int dmxt(CTarga* c)
+	internal static unsafe int GetTargaHeight(CTarga* c)
 	{
 		int result = *(short*)((byte*)c + 36);
 		return result;
@@ -1383,7 +1383,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same 16-bit signed read, at offset 34.
 	/// </summary>
-	internal static unsafe int dmxu(CTarga* c)
+	internal static unsafe int GetTargaWidth(CTarga* c)
 	{
 		int result = *(short*)((byte*)c + 34);
 		return result;
@@ -1392,7 +1392,7 @@ internal partial class Module1
 	/// <summary>
 	/// Reads a 32-bit pointer stored at offset 20 of the Targa record.
 	/// </summary>
-	internal static unsafe byte* dmxv(CTarga* c)
+	internal static unsafe byte* GetTargaPixels(CTarga* c)
 	{
 		byte* result = (byte*)*(int*)((byte*)c + 20);
 		return result;

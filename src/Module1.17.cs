@@ -1565,7 +1565,7 @@ internal partial class Module1
     /// returns. Any value is stored as given, with no range check, so a reader sees exactly what
     /// was written last.
     /// </summary>
-    internal static unsafe void dpxr(CTilePointsTable* c, int iVersion)
+    internal static unsafe void SetTilePointsVersion(CTilePointsTable* c, int iVersion)
     {
         *(int*)((byte*)c + 24) = iVersion;
     }
@@ -1573,7 +1573,7 @@ internal partial class Module1
     /// Returns the version stored at byte offset 24. A value written through the setter above comes
     /// back unchanged.
     /// </summary>
-    internal static unsafe int dpxs(CTilePointsTable* c)
+    internal static unsafe int GetTilePointsVersion(CTilePointsTable* c)
     {
         int num = *(int*)((byte*)c + 24);
         return num;

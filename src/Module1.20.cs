@@ -770,7 +770,7 @@ internal partial class Module1 {
     /// pointer must be non-null and point at a live record laid out with that field at offset 36.
     /// Nothing is checked here, so a wrong pointer or a changed layout reads unrelated memory.
     /// </summary>
-    internal static unsafe int dvag(CTrigString* c) {
+    internal static unsafe int GetTrigStringID(CTrigString* c) {
         // The offset is in bytes, because the pointer is cast to nint before the addition. Adding
         // 36 to a CTrigString* directly would step 36 whole records instead.
         int e = *(int*)((nint)c + 36);
@@ -781,7 +781,7 @@ internal partial class Module1 {
     /// Writes the identifier at byte offset 36 of the record, with the same pointer and layout
     /// rules as the reader above.
     /// </summary>
-    internal static unsafe void dvah(CTrigString* c, int ID) {
+    internal static unsafe void SetTrigStringID(CTrigString* c, int ID) {
         // Negative IDs are dropped without any signal, so the stored value stays as it was. For
         // example, writing -1 over 7 leaves 7, and a later read still returns 7. Callers cannot
         // use this method to clear the field to a negative marker.

@@ -2060,7 +2060,7 @@ internal partial class Module1
     /// way an assignment operator is. Both pointers must be non-null and point to live CTrigString
     /// records. c is changed in place and e is only read.
     /// </summary>
-    internal static unsafe CTrigString* dwsx(CTrigString *c,CTrigString *e)
+    internal static unsafe CTrigString* CopyTrigString(CTrigString *c,CTrigString *e)
     {
         // The member at offset 4 is copied through CopyString rather than by raw bytes, because it is a
         // std object that manages its own storage. If CopyString throws, the int at offset 36 is left

@@ -342,7 +342,7 @@ internal partial class Module1
     /// Both pointers are dereferenced with no null check, so a null c or e fails on the first line.
     /// The caller owns both records and must keep them pinned or unmanaged for the whole call.
     /// </summary>
-    internal static unsafe CUnit* eadn(CUnit* c, CUnit* e)
+    internal static unsafe CUnit* CopyUnit(CUnit* c, CUnit* e)
     {
         // Copies only the type id, the type and the three start coordinates from e into c; any
         // other field of c is left as it was. The return value is c, so calls can be chained.
@@ -372,7 +372,7 @@ internal partial class Module1
     /// <summary>
     /// Returns the number of entries in the list. The pointer must not be null.
     /// </summary>
-    internal static unsafe int eadq(CUnitsList* c)
+    internal static unsafe int GetUnitCount(CUnitsList* c)
     {
         // Reads count only, without checking it against capacity or reserved. For an empty list
         // this returns 0.

@@ -1221,7 +1221,7 @@ internal partial class Module1
     /// Adds the file at pFullPath to the open archive hMPQ under the name pFileName. The document
     /// pointer c is not used here. Returns 1 on success and 0 on failure.
     /// </summary>
-    internal unsafe static int edtf(
+    internal unsafe static int AddFileToArchive(
       CW3ZMapEditDoc* c,
       void* hMPQ,
       sbyte* pFullPath,

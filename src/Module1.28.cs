@@ -402,7 +402,7 @@ internal partial class Module1
 	/// settings record, otherwise 0. It can write to the list as well as read it (see the self-link
 	/// case below), so callers must pass a writable record.
 	/// </summary>
-	unsafe internal static int efpr(CW3ZMapEditSettings* c, sbyte groupID)
+	unsafe internal static int HasTilesetGroup(CW3ZMapEditSettings* c, sbyte groupID)
 	{
 		// The settings record holds, at byte offset 11140, the head of a singly linked list of
 		// listed tileset groups. Pointers here are stored and read as 32-bit values, so these
@@ -443,7 +443,7 @@ internal partial class Module1
 	/// chained. The bytes at offsets 0 to 3 are left untouched. Any field added to the record must
 	/// also be copied here.
 	/// </summary>
-	unsafe internal static CTilesetGroup* efpt(CTilesetGroup* c, CTilesetGroup* e)
+	unsafe internal static CTilesetGroup* CopyTilesetGroup(CTilesetGroup* c, CTilesetGroup* e)
 	{
 		// The three std.fn members sit 32 bytes apart (4, 36, 68) and are copied through CopyString
 		// rather than by raw bytes. A plain byte copy would leave both records sharing one buffer.

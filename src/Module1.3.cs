@@ -301,7 +301,7 @@ internal unsafe partial class Module1
     }
 
     // Functions
-    internal static float cvwj(CDoodad* c)
+    internal static float GetDoodadAngle(CDoodad* c)
     {
         // The stored facing is a raw float at byte offset 28 of the CDoodad; multiplying by ftw
         // turns it into an angle. For example, a stored 4.0 with ftw at 0.5 reads back as 2.0. The
@@ -310,11 +310,11 @@ internal unsafe partial class Module1
         return e;
     }
     /// <summary>
-    /// This is the inverse of cvwj and writes the same float at offset 28. Dividing by ftw means a
-    /// zero ftw stores infinity, or NaN for a zero angle. A write followed by cvwj can differ in
+    /// This is the inverse of GetDoodadAngle and writes the same float at offset 28. Dividing by ftw means a
+    /// zero ftw stores infinity, or NaN for a zero angle. A write followed by GetDoodadAngle can differ in
     /// the last bits because each step rounds to float.
     /// </summary>
-    internal static void cvwk(CDoodad* c, float newangle)
+    internal static void SetDoodadAngle(CDoodad* c, float newangle)
     {
         *(float*)((byte*)c + 28) = (float)(newangle / (double)ftw);
     }

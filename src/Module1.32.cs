@@ -242,7 +242,7 @@ internal partial class Module1
     /// offset 8. Changing the CWar3FileException layout without updating this offset would make the
     /// message land in the wrong place.
     /// </summary>
-    internal static unsafe void ekzi(CWar3FileException* exception, std.fn* strMessage)
+    internal static unsafe void SetExceptionMessage(CWar3FileException* exception, std.fn* strMessage)
     {
         // The pointer arithmetic goes through nint, so the offset is in bytes whatever
         // CWar3FileException is declared as.

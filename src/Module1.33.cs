@@ -5,11 +5,11 @@ internal partial class Module1
     /// flag. Returns 1 on success and 0 if the size is not positive or either buffer is null. The
     /// image is resized before the null check, so it may already be resized when 0 is returned.
     /// </summary>
-    internal unsafe static int emwz(CWar3Map* c)
+    internal unsafe static int FillMapImage(CWar3Map* c)
     {
         int result;
-        int num = Module1.emws(c); // width
-        int num2 = Module1.emwt(c); // height
+        int num = Module1.GetMapWidth(c); // width
+        int num2 = Module1.GetMapHeight(c); // height
         // A zero or negative width or height returns 0 before the image is touched, so the image
         // keeps its old size and contents.
         if (num <= 0 || num2 <= 0)
@@ -21,13 +21,13 @@ internal partial class Module1
             // The flag buffer is read as one byte per cell, in row-major order with width bytes
             // per row. Its length must be at least width * height, or the reads below go past its
             // end.
-            byte* ptr = (byte*)Module1.emwo(c);
+            byte* ptr = (byte*)Module1.GetMapFlags(c);
             // The image is sized to the map before its pixel pointer is fetched. The pointer is
             // taken only after resizing, because resizing can move or replace the pixel storage.
-            Module1.dmxs((CTarga*)((byte*)c + 76), num, num2);
+            Module1.ResizeTarga((CTarga*)((byte*)c + 76), num, num2);
             // The writes below assume 4 bytes per pixel and at least width * height * 4 bytes. For
             // example, a 64 x 32 map needs 8192 bytes.
-            byte* ptr2 = (byte*)Module1.dmxv((CTarga*)((byte*)c + 76)); // TGA pixel data
+            byte* ptr2 = (byte*)Module1.GetTargaPixels((CTarga*)((byte*)c + 76)); // TGA pixel data
             // Both pointers are checked after the resize, so a 0 result here still leaves the
             // image at the new size.
             if (ptr2 == null || ptr == null)

@@ -1855,7 +1855,7 @@ internal partial class Module1
 	/// bytes 0-3, 5-7 and 14-15 of the target keep their own values. Returns the target so calls
 	/// can be chained.
 	/// </summary>
-	internal static unsafe CDoodad* cxop(CDoodad* target, CDoodad* source)
+	internal static unsafe CDoodad* CopyDoodad(CDoodad* target, CDoodad* source)
 	{
 		byte* to = (byte*)target;
 		byte* from = (byte*)source;
@@ -1871,7 +1871,7 @@ internal partial class Module1
 		*(int*)(to + 44) = *(int*)(from + 44);
 		// The id at offset 48 goes through its own copier, which also skips that struct's first
 		// four bytes.
-		cxoq((CWar3StrID*)(to + 48), (CWar3StrID*)(from + 48));
+		CopyStrID((CWar3StrID*)(to + 48), (CWar3StrID*)(from + 48));
 		return target;
 	}
 
@@ -1879,7 +1879,7 @@ internal partial class Module1
 	/// Copies 5 bytes at offsets 4-8 and then 20 bytes at offsets 9-28, so 25 bytes in all, one
 	/// after the other. Bytes 0-3 of the target are left as they were.
 	/// </summary>
-	internal static unsafe CWar3StrID* cxoq(CWar3StrID* target, CWar3StrID* source)
+	internal static unsafe CWar3StrID* CopyStrID(CWar3StrID* target, CWar3StrID* source)
 	{
 		byte* to = (byte*)target;
 		byte* from = (byte*)source;
@@ -1906,7 +1906,7 @@ internal partial class Module1
 	/// Resets the cursor at offset 36 to the head pointer at offset 44, so the next walk starts
 	/// from the first entry. An empty list leaves the cursor at zero.
 	/// </summary>
-	internal static unsafe void cxot(CDoodadsList* list)
+	internal static unsafe void ResetDoodadCursor(CDoodadsList* list)
 	{
 		byte* bytes = (byte*)list;
 		*(int*)(bytes + 36) = *(int*)(bytes + 44);
@@ -1916,7 +1916,7 @@ internal partial class Module1
 	/// Returns the head entry read from offset 44, or null when the list is empty. The pointer is
 	/// stored as a 32-bit value, so this layout only holds in a 32-bit process.
 	/// </summary>
-	internal static unsafe CListedDoodad* cxou(CDoodadsList* list)
+	internal static unsafe CListedDoodad* GetFirstDoodad(CDoodadsList* list)
 	{
 		return (CListedDoodad*)*(uint*)((byte*)list + 44);
 	}
@@ -1925,7 +1925,7 @@ internal partial class Module1
 	/// Clears the byte flag at offset 20 on every entry. Each entry links to the next through
 	/// offset 4, and a null link ends the walk.
 	/// </summary>
-	internal static unsafe void cxpc(CDoodadsList* list)
+	internal static unsafe void ClearDoodadFlags(CDoodadsList* list)
 	{
 		CListedDoodad* entry = (CListedDoodad*)*(uint*)((byte*)list + 44);
 		while (entry != null)
@@ -2038,7 +2038,7 @@ internal partial class Module1
 	/// that order. Each sum is done in double and rounded back to float. For example, 1.5 at offset
 	/// 8 plus an x offset of 2.25 stores 3.75.
 	/// </summary>
-	internal static unsafe void cybj(CFloatPoint* point, float xOffset, float yOffset)
+	internal static unsafe void OffsetPoint(CFloatPoint* point, float xOffset, float yOffset)
 	{
 		byte* bytes = (byte*)point;
 		*(float*)(bytes + 8) = (float)((double)*(float*)(bytes + 8) + xOffset);
@@ -2084,7 +2084,7 @@ internal partial class Module1
 	/// Returns the key at offset 12 of the entry with the highest count at offset 8, or 0 when the
 	/// list is empty. A result of 0 can also be a real key.
 	/// </summary>
-	internal static unsafe uint cyco(CHashCountList* list)
+	internal static unsafe uint GetTopHashKey(CHashCountList* list)
 	{
 		// The walk starts at the head stored at offset 4 and follows the next link at offset 16.
 		byte* best = (byte*)*(uint*)((byte*)list + 4);
@@ -2112,7 +2112,7 @@ internal partial class Module1
 	/// Returns the highest count as a percentage of the sum of all counts. With counts 2, 3 and 5
 	/// the result is 5 / 10 * 100 = 50.
 	/// </summary>
-	internal static unsafe double cycp(CHashCountList* list)
+	internal static unsafe double GetTopHashShare(CHashCountList* list)
 	{
 		double total = 0d;
 		byte* best = (byte*)*(uint*)((byte*)list + 4);

@@ -1088,7 +1088,7 @@ internal partial class Module1
 /// keeping entries unique; a negative ID leaves the list unchanged. Each node is 8 bytes: the int
 /// value at offset 0 and the next pointer at offset 4.
 /// </summary>
-unsafe	internal static void czko(CIDList* c, int ID)
+unsafe	internal static void AddID(CIDList* c, int ID)
 	{
 		if (ID < 0)
 		{

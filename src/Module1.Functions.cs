@@ -323,27 +323,27 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copies the y and x floats at offsets 4 and 8, the two that cybj moves.
+    /// Copies the y and x floats at offsets 4 and 8, the two that OffsetPoint moves.
     /// </summary>
-    internal static unsafe void cybg(CFloatPoint* c, CFloatPoint* e)
+    internal static unsafe void CopyPoint(CFloatPoint* c, CFloatPoint* e)
     {
         *(float*)((byte*)c + 4) = *(float*)((byte*)e + 4);
         *(float*)((byte*)c + 8) = *(float*)((byte*)e + 8);
     }
 
-    internal static unsafe void cybi(CFloatPoint* c)
+    internal static unsafe void DestroyPoint(CFloatPoint* c)
     {
     }
 
     /// <summary>
     /// Gives the image new pixel storage of 4 bytes a pixel, its width at offset 34 and its height
-    /// at offset 36, as dmxu and dmxt read them.
+    /// at offset 36, as GetTargaWidth and GetTargaHeight read them.
     /// </summary>
-    internal static unsafe void dmxs(CTarga* c, int width, int height)
+    internal static unsafe void ResizeTarga(CTarga* c, int width, int height)
     {
         if (*(int*)((byte*)c + 20) != 0)
         {
-            delete(dmxv(c));
+            delete(GetTargaPixels(c));
         }
         *(int*)((byte*)c + 20) = (int)@new((uint)(width * height * 4));
         *(short*)((byte*)c + 34) = (short)width;
@@ -354,17 +354,17 @@ internal partial class Module1
     /// The map's flag buffer, one byte a cell, with its width and height after it, laid out as the
     /// shadow map's is.
     /// </summary>
-    internal static unsafe byte* emwo(CWar3Map* c)
+    internal static unsafe byte* GetMapFlags(CWar3Map* c)
     {
         return (byte*)*(int*)((byte*)c + 4);
     }
 
-    internal static unsafe int emws(CWar3Map* c)
+    internal static unsafe int GetMapWidth(CWar3Map* c)
     {
         return *(int*)((byte*)c + 8);
     }
 
-    internal static unsafe int emwt(CWar3Map* c)
+    internal static unsafe int GetMapHeight(CWar3Map* c)
     {
         return *(int*)((byte*)c + 12);
     }

@@ -290,7 +290,7 @@ namespace map
         /// does. The caller must own at least _Count writable bytes at _First, because nothing here
         /// checks the length or a null pointer. A _Count of 0 writes nothing.
         /// </summary>
-        internal static unsafe sbyte* cslo(sbyte* _First, uint _Count, sbyte _Ch)
+        internal static unsafe sbyte* FillChars(sbyte* _First, uint _Count, sbyte _Ch)
         {
              // memset takes the fill value as an int and stores its low byte. A negative _Ch such
              // as -1 therefore fills each byte with the bit pattern 0xFF.
