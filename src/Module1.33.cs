@@ -8,11 +8,11 @@ internal partial class Module1
     internal unsafe static int FillMapImage(CWar3Map* c)
     {
         int result;
-        int num = Module1.GetMapWidth(c); // width
-        int num2 = Module1.GetMapHeight(c); // height
+        int width = Module1.GetMapWidth(c);
+        int height = Module1.GetMapHeight(c);
         // A zero or negative width or height returns 0 before the image is touched, so the image
         // keeps its old size and contents.
-        if (num <= 0 || num2 <= 0)
+        if (width <= 0 || height <= 0)
         {
             result = 0;
         }
@@ -21,16 +21,16 @@ internal partial class Module1
             // The flag buffer is read as one byte per cell, in row-major order with width bytes
             // per row. Its length must be at least width * height, or the reads below go past its
             // end.
-            byte* ptr = (byte*)Module1.GetMapFlags(c);
+            byte* flags = Module1.GetMapFlags(c);
             // The image is sized to the map before its pixel pointer is fetched. The pointer is
             // taken only after resizing, because resizing can move or replace the pixel storage.
-            Module1.ResizeTarga((CTarga*)((byte*)c + 76), num, num2);
+            Module1.ResizeTarga((CTarga*)((byte*)c + 76), width, height);
             // The writes below assume 4 bytes per pixel and at least width * height * 4 bytes. For
             // example, a 64 x 32 map needs 8192 bytes.
-            byte* ptr2 = (byte*)Module1.GetTargaPixels((CTarga*)((byte*)c + 76)); // TGA pixel data
+            byte* pixels = Module1.GetTargaPixels((CTarga*)((byte*)c + 76)); // TGA pixel data
             // Both pointers are checked after the resize, so a 0 result here still leaves the
             // image at the new size.
-            if (ptr2 == null || ptr == null)
+            if (pixels == null || flags == null)
             {
                 result = 0;
             }
@@ -39,55 +39,55 @@ internal partial class Module1
                 // This is the byte offset into the image. It only moves forward, by 4 per cell, so
                 // the image is written strictly in sequence whatever order the source rows are
                 // read in.
-                int num3 = 0;
+                int offset = 0;
                 // Source rows are read from the last row to the first, while image rows are
                 // written first to last. The image therefore holds the map flipped vertically. For
                 // example, with height 3, source row 2 becomes image row 0.
-                for (int i = num2 - 1; i >= 0; i--)
+                for (int i = height - 1; i >= 0; i--)
                 {
                     // Within a row the columns keep their order. Only the row order is reversed.
-                    for (int j = 0; j < num; j++)
+                    for (int j = 0; j < width; j++)
                     {
                         // This is the cell index in the flag buffer. For example, with width 64,
                         // cell (5, 2) is at 5 + 2 * 64 = 133.
-                        int num4 = j + i * num;
+                        int cell = j + i * width;
 
-                        *(sbyte*)(ptr2 + num3) = 0;
-                        *(sbyte*)(ptr2 + num3 + 1) = 0;
-                        *(sbyte*)(ptr2 + num3 + 2) = 0;
-                        *(sbyte*)(ptr2 + num3 + 3) = 0;
+                        *(sbyte*)(pixels + offset) = 0;
+                        *(sbyte*)(pixels + offset + 1) = 0;
+                        *(sbyte*)(pixels + offset + 2) = 0;
+                        *(sbyte*)(pixels + offset + 3) = 0;
 
                         // All four channels were cleared just above, so each flag only needs to
                         // set its own byte. Any cell bit not tested here leaves every channel at
                         // 0. Writing -1 through an sbyte pointer stores the byte 0xFF, the full
                         // channel value.
-                        if ((*(ptr + num4) & 8) != 0)
+                        if ((*(flags + cell) & 8) != 0)
                         {
-                            *(sbyte*)(ptr2 + num3) = -1;
+                            *(sbyte*)(pixels + offset) = -1;
                         }
                         // Bit 4 goes to the second byte of the pixel. The channels are
                         // independent, so a cell with several flags gets several bytes set to
                         // 0xFF.
-                        if ((*(ptr + num4) & 4) != 0)
+                        if ((*(flags + cell) & 4) != 0)
                         {
-                            *(sbyte*)(ptr2 + num3 + 1) = -1;
+                            *(sbyte*)(pixels + offset + 1) = -1;
                         }
                         // Bit 2 goes to the third byte.
-                        if ((*(ptr + num4) & 2) != 0)
+                        if ((*(flags + cell) & 2) != 0)
                         {
-                            *(sbyte*)(ptr2 + num3 + 2) = -1;
+                            *(sbyte*)(pixels + offset + 2) = -1;
                         }
 
                         // Bit 32 goes to the fourth byte, not bit 16. Bit 1, bit 16 and the higher
                         // bits are never written to the image.
-                        if ((*(ptr + num4) & 32) != 0)
+                        if ((*(flags + cell) & 32) != 0)
                         {
-                            *(sbyte*)(ptr2 + num3 + 3) = -1;
+                            *(sbyte*)(pixels + offset + 3) = -1;
                         }
 
-                        // Exactly 4 bytes per cell. After the loops num3 equals width * height *
+                        // Exactly 4 bytes per cell. After the loops offset equals width * height *
                         // 4.
-                        num3 += 4;
+                        offset += 4;
                     }
                 }
                 // 1 is returned only when every cell has been written.
