@@ -1779,37 +1779,27 @@ partial class Module1
         checked
         {
             int C;
-            int loopVar1;
             int E;
-            int loopVar2;
             // The old columns are freed using the old vWm, so this has to run before vWm is
             // replaced. Each column is freed before the table that holds their addresses.
             if ((ppMap != null))
             {
-                loopVar1 = vWm - 1;
-                for (E = 0; E <= loopVar1; E = unchecked(E + 1))
+                for (E = 0; E < vWm; E = unchecked(E + 1))
                     free(ppMap[E]);
-                free((void*)ppMap);
+                free(ppMap);
                 ppMap = null;
             }
-            vWm = 0;
-            vHm = 0;
             vWm = _Wm;
             vHm = _Hm;
             // Requests sizeof(MapCell*) bytes per column entry, 8 in a 64-bit process. A width
             // above uint.MaxValue / sizeof(MapCell*) would overflow the product, so the request is
             // pinned to uint.MaxValue instead of wrapping to a small size.
-            var tempV5 = ((uint)vWm <= uint.MaxValue / (uint)sizeof(MapCell*)) ? (uint)(vWm * sizeof(MapCell*)) : uint.MaxValue;
-            ppMap = (MapCell**)malloc(tempV5);
-            loopVar2 = vWm - 1;
-            MapCell* V00;
-            for (C = 0; C <= loopVar2; C = unchecked(C + 1))
+            ppMap = (MapCell**)malloc(((uint)vWm <= uint.MaxValue / (uint)sizeof(MapCell*)) ? (uint)(vWm * sizeof(MapCell*)) : uint.MaxValue);
+            for (C = 0; C < vWm; C = unchecked(C + 1))
             {
                 // Each cell takes 84 bytes. Above 51130563 cells the product would leave the uint
                 // range, so the size is pinned to uint.MaxValue in the same way.
-                var tempV7 = ((uint)vHm <= 51130563U) ? (uint)(vHm * 84) : uint.MaxValue;
-                V00 = (MapCell*)malloc(tempV7);
-                ppMap[C] = V00;
+                ppMap[C] = (MapCell*)malloc(((uint)vHm <= uint.MaxValue / (uint)sizeof(MapCell)) ? (uint)(vHm * sizeof(MapCell)) : uint.MaxValue);
             }
             fNewMap(ppMap, vWm, vHm);
         }
@@ -1838,12 +1828,9 @@ partial class Module1
         checked
         {
             int C;
-            int loopVar1;
-            loopVar1 = vSizeArray - 1;
-            // Each base record is 104 bytes in pBase. The int at offset 0 is its id, negative for
-            // a free slot. The int at offset 96 receives its placement index and is set to -1
-            // before each attempt.
-            for (C = 0; C <= loopVar1; C = unchecked(C + 1))
+            // Each base record in pBase holds its id, negative for a free slot, and receives its
+            // placement index, which is set to -1 before each attempt.
+            for (C = 0; C < vSizeArray; C = unchecked(C + 1))
             {
                 // Slots above vMaxN are never in use, so the scan ends there even when vSizeArray
                 // is larger.
@@ -1851,14 +1838,14 @@ partial class Module1
                 {
                     break;
                 }
-                *(int*)((byte*)pBase + C * 104 + 96) = -1;
+                pBase[C].index = -1;
                 // The && skips fCreateBase1 for a free slot. A free slot, or one where
-                // fCreateBase1 returns anything but 1, keeps the -1 at offset 96.
-                if (!((*(int*)((byte*)pBase + C * 104) >= 0) && (fCreateBase1(ppMap, vWm, vHm, *(Base1*)(void*)((byte*)pBase + C * 104), vBaseN) == 1)))
+                // fCreateBase1 returns anything but 1, keeps the index -1.
+                if (!((pBase[C].id >= 0) && (fCreateBase1(ppMap, vWm, vHm, pBase[C], vBaseN) == 1)))
                 {
                     continue;
                 }
-                *(int*)((byte*)pBase + C * 104 + 96) = vBaseN;
+                pBase[C].index = vBaseN;
                 vBaseN = vBaseN + 1;
             }
         }
@@ -1889,20 +1876,19 @@ partial class Module1
                 return;
             }
             V0 = 0;
-            int loopVar2 = vMaxN;
-            for (C = 0; C <= loopVar2; C = unchecked(C + 1))
+            for (C = 0; C <= vMaxN; C = unchecked(C + 1))
             {
-                if (!(*(int*)((byte*)pBase + C * 104) == _Id))
+                if (!(pBase[C].id == _Id))
                 {
                     continue;
                 }
                 E = 0;
-                while ((uint)E < 104U)
+                while (E < sizeof(Base1))
                 {
-                    *(sbyte*)((byte*)pBase + C * 104 + E) = 0;
+                    ((byte*)(pBase + C))[E] = 0;
                     E = unchecked(E + 1);
                 }
-                *(int*)((byte*)pBase + C * 104) = -1;
+                pBase[C].id = -1;
                 V0 = C;
                 break;
             }
@@ -2248,7 +2234,7 @@ partial class Module1
         if (vSizeArray == 0)
         {
             vSizeArray = 16;
-            pBase = (Base1*)malloc((uint)(vSizeArray * 104));
+            pBase = (Base1*)malloc((uint)(vSizeArray * sizeof(Base1)));
             for (C = 0; C < vSizeArray; C++)
             {
                 pBase[C] = new Base1();
