@@ -38,33 +38,32 @@ partial class Module1
     /// </summary>
     internal unsafe static int fOpenFileRes(int IdRes, char* TypeRes, byte** pTemp, int* Size)
     {
-        HRSRC__* C;
-        int E;
-        void* V00;
+        HRSRC__* hResInfo;
+        int result;
+        void* hResData;
         if ((IdRes < 0) | (TypeRes == null) | (*(int*)pTemp != 0))
         {
-            E = 0;
+            result = 0;
         }
         else
         {
             // A module handle of 0 makes FindResourceW search the executable that started the
             // process. IdRes goes in as an integer resource identifier, not as a name.
-            C = FindResourceW(0, IdRes, TypeRes);
-            if ((C == null))
+            hResInfo = FindResourceW(0, IdRes, TypeRes);
+            if ((hResInfo == null))
             {
-                E = 0;
+                result = 0;
             }
             else
             {
-                V00 = LoadResource(0, C);
-                *Size = (int)SizeofResource(0, C);
-                var tempV2 = LockResource(V00);
-                *(int*)pTemp = (int)tempV2;
-                FreeResource(V00);
-                E = 1;
+                hResData = LoadResource(0, hResInfo);
+                *Size = (int)SizeofResource(0, hResInfo);
+                *(int*)pTemp = (int)LockResource(hResData);
+                FreeResource(hResData);
+                result = 1;
             }
         }
-        return E;
+        return result;
     }
 
 
@@ -77,18 +76,18 @@ partial class Module1
     {
         checked
         {
-            int C;
-            C = 0;
-            // The loop stops one byte before the end because each test also reads the byte at C +
+            int index;
+            index = 0;
+            // The loop stops one byte before the end because each test also reads the byte at index +
             // 1.
-            while (C < Size - 1)
+            while (index < Size - 1)
             {
-                if ((*(byte*)((byte*)pTemp + C) == 13) && (*(byte*)((byte*)pTemp + 1L + C) == 10))
+                if ((*(byte*)((byte*)pTemp + index) == 13) && (*(byte*)((byte*)pTemp + 1L + index) == 10))
                 {
-                    *(sbyte*)((byte*)pTemp + C) = 0;
-                    *(sbyte*)(1L + C + (byte*)pTemp) = 0;
+                    *(sbyte*)((byte*)pTemp + index) = 0;
+                    *(sbyte*)(1L + index + (byte*)pTemp) = 0;
                 }
-                C = C + 1;
+                index = index + 1;
             }
         }
     }
@@ -149,19 +148,19 @@ partial class Module1
     /// </summary>
     internal unsafe static int fSysStringToChar(string Str, sbyte** pStr)
     {
-        int E;
-        sbyte* n20;
+        int result;
+        sbyte* buffer;
         if ((Str == ""))
         {
-            E = 0;
+            result = 0;
         }
         else
         {
-            n20 = (sbyte*)(void*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi((string)Str);
-            *(int*)pStr = (int)n20;
-            E = 1;
+            buffer = (sbyte*)(void*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi((string)Str);
+            *(int*)pStr = (int)buffer;
+            result = 1;
         }
-        return E;
+        return result;
     }
 
     /// <summary>
@@ -172,28 +171,28 @@ partial class Module1
     /// </summary>
     internal unsafe static int fCheckInteger(sbyte* pStr)
     {
-        int V0;
+        int result;
         checked
         {
-            int C;
-            int B;
-            C = 0;
+            int index;
+            int valid;
+            index = 0;
             {
-                // The test below reads the byte at C + 1 and still stays inside the string,
-                // because the byte at C is known not to be the terminator.
-                while ((*(byte*)(pStr + C) != 0))
+                // The test below reads the byte at index + 1 and still stays inside the string,
+                // because the byte at index is known not to be the terminator.
+                while ((*(byte*)(pStr + index) != 0))
                 {
-                    if ((((*(byte*)(pStr + C) < 48) | (*(byte*)(pStr + C) > 57)) & (*(byte*)(pStr + C) != 45)) | ((*(byte*)(pStr + C) == 45) & (C != 0)) | ((*(byte*)(pStr + C) == 45) & (*(byte*)(pStr + 1 + C) == 0)) | ((*(byte*)(pStr + C) == 45) & (*(byte*)(pStr + 1 + C) == 48)))
+                    if ((((*(byte*)(pStr + index) < 48) | (*(byte*)(pStr + index) > 57)) & (*(byte*)(pStr + index) != 45)) | ((*(byte*)(pStr + index) == 45) & (index != 0)) | ((*(byte*)(pStr + index) == 45) & (*(byte*)(pStr + 1 + index) == 0)) | ((*(byte*)(pStr + index) == 45) & (*(byte*)(pStr + 1 + index) == 48)))
                     {
                         return 0;
                     }
-                    C = C + 1;
+                    index = index + 1;
                 }
-                B = 1;
-                V0 = B;
+                valid = 1;
+                result = valid;
             }
         }
-        return V0;
+        return result;
     }
 
     /// <summary>
@@ -203,44 +202,44 @@ partial class Module1
     /// </summary>
     internal unsafe static int fCheckDouble(sbyte* pStr, sbyte Sep)
     {
-        int V0;
+        int result;
         checked
         {
-            int C;
-            int E;
-            int B;
+            int index;
+            int separatorSeen;
+            int valid;
             switch (Sep)
             {
                 case 46:
                 case 44:
                     {
-                        E = 0;
-                        C = 0;
+                        separatorSeen = 0;
+                        index = 0;
                         {
-                            while ((*(byte*)(pStr + C) != 0))
+                            while ((*(byte*)(pStr + index) != 0))
                             {
-                                // E records that a separator was already seen, so a second
-                                // separator rejects the string before E is set again.
-                                if (((E == 1) & (*(byte*)(pStr + C) == Sep)))
+                                // separatorSeen records that a separator was already seen, so a second
+                                // separator rejects the string before separatorSeen is set again.
+                                if (((separatorSeen == 1) & (*(byte*)(pStr + index) == Sep)))
                                 {
                                     return 0;
                                 }
 
-                                if (((E == 0) & (*(byte*)(pStr + C) == Sep)))
+                                if (((separatorSeen == 0) & (*(byte*)(pStr + index) == Sep)))
                                 {
-                                    E = 1;
+                                    separatorSeen = 1;
                                 }
 
                                 // On top of the integer rules, the separator may not be last and
                                 // may not come straight after the minus.
-                                if ((((*(byte*)(pStr + C) < 48) | (*(byte*)(pStr + C) > 57)) & (*(byte*)(pStr + C) != 45) & (*(byte*)(pStr + C) != Sep)) | ((*(byte*)(pStr + C) == 45) & (C != 0)) | ((*(byte*)(pStr + C) == 45) & (*(byte*)(pStr + 1 + C) == 0)) | ((*(byte*)(pStr + C) == 45) & (*(byte*)(pStr + 1 + C) == 48)) | ((*(byte*)(pStr + C) == Sep) & (*(byte*)(pStr + 1 + C) == 0)) | ((*(byte*)(pStr + C) == 45) & (*(byte*)(pStr + 1 + C) == Sep)))
+                                if ((((*(byte*)(pStr + index) < 48) | (*(byte*)(pStr + index) > 57)) & (*(byte*)(pStr + index) != 45) & (*(byte*)(pStr + index) != Sep)) | ((*(byte*)(pStr + index) == 45) & (index != 0)) | ((*(byte*)(pStr + index) == 45) & (*(byte*)(pStr + 1 + index) == 0)) | ((*(byte*)(pStr + index) == 45) & (*(byte*)(pStr + 1 + index) == 48)) | ((*(byte*)(pStr + index) == Sep) & (*(byte*)(pStr + 1 + index) == 0)) | ((*(byte*)(pStr + index) == 45) & (*(byte*)(pStr + 1 + index) == Sep)))
                                 {
                                     return 0;
                                 }
-                                C = C + 1;
+                                index = index + 1;
                             }
 
-                            B = 1;
+                            valid = 1;
                         }
 
                         break;
@@ -248,15 +247,15 @@ partial class Module1
 
                 default:
                     {
-                        B = 0;
+                        valid = 0;
                         break;
                     }
             }
 
-            V0 = B;
+            result = valid;
         }
 
-        return V0;
+        return result;
     }
 
     /// <summary>
@@ -265,48 +264,48 @@ partial class Module1
     /// </summary>
     internal static int fCheckInteger2(string _Str)
     {
-        int V0;
+        int result;
         checked
         {
-            int C;
-            int E;
-            int B;
+            int position;
+            int valid;
+            int length;
             if ((_Str == ""))
             {
-                E = 0;
+                valid = 0;
             }
             else
             {
-                B = _Str.Length;
+                length = _Str.Length;
                 // Any "-0" in the string rejects it at once. A minus is only allowed first anyway,
                 // so this only decides strings that start with "-0".
                 if ((_Str.IndexOf('-'.ToString() + '0') >= 0))
                 {
-                    E = 0;
+                    valid = 0;
                 }
                 else
                 {
-                    E = 1;
-                    // C counts from 1, so characters are read as _Str[C - 1] and C == 1 means the
+                    valid = 1;
+                    // position counts from 1, so characters are read as _Str[position - 1] and position == 1 means the
                     // first character.
-                    C = 1;
-                    while (!(C > B))
+                    position = 1;
+                    while (!(position > length))
                     {
-                        // A minus is rejected unless it comes first. A string that is only "-" (B
+                        // A minus is rejected unless it comes first. A string that is only "-" (length
                         // == 1) is also rejected.
-                        if (((_Str[C - 1] > 57) | (_Str[C - 1] < 48)) & (_Str[C - 1] != 45) | ((_Str[C - 1] == 45) & (C != 1)) | ((_Str[C - 1] == 45) & (B == 1)))
+                        if (((_Str[position - 1] > 57) | (_Str[position - 1] < 48)) & (_Str[position - 1] != 45) | ((_Str[position - 1] == 45) & (position != 1)) | ((_Str[position - 1] == 45) & (length == 1)))
                         {
-                            E = 0;
+                            valid = 0;
                             break;
                         }
-                        C = C + 1;
+                        position = position + 1;
                     }
                 }
             }
-            V0 = E;
+            result = valid;
         }
 
-        return V0;
+        return result;
     }
 
     /// <summary>
@@ -316,20 +315,20 @@ partial class Module1
     /// </summary>
     internal static int fCheckDouble2(string _Str, sbyte Sep)
     {
-        int V0;
+        int result;
         checked
         {
-            int C;
-            int E;
-            int V01;
-            int B;
+            int position;
+            int valid;
+            int length;
+            int separatorSeen;
             if ((_Str == ""))
             {
-                E = 0;
+                valid = 0;
             }
             else
             {
-                V01 = _Str.Length;
+                length = _Str.Length;
                 switch (Sep)
                 {
                     case 46:
@@ -340,33 +339,33 @@ partial class Module1
                             // and the separator stand.
                             if (((_Str.IndexOf('-'.ToString() + '0') >= 0) | (_Str.IndexOf('-'.ToString() + (char)Sep) >= 0)))
                             {
-                                E = 0;
+                                valid = 0;
                             }
                             else
                             {
-                                E = 1;
-                                B = 0;
-                                C = 1;
-                                while (!(C > V01))
+                                valid = 1;
+                                separatorSeen = 0;
+                                position = 1;
+                                while (!(position > length))
                                 {
-                                    // B records that a separator was already seen, so a second one
+                                    // separatorSeen records that a separator was already seen, so a second one
                                     // ends the scan with 0.
-                                    if (((B == 1) & (_Str[C - 1] == Sep)))
+                                    if (((separatorSeen == 1) & (_Str[position - 1] == Sep)))
                                     {
-                                        E = 0;
+                                        valid = 0;
                                         break;
                                     }
-                                    if (((B == 0) & (_Str[C - 1] == Sep)))
+                                    if (((separatorSeen == 0) & (_Str[position - 1] == Sep)))
                                     {
-                                        B = 1;
+                                        separatorSeen = 1;
                                     }
-                                    // The separator may not be the last character (C == V01).
-                                    if ((((_Str[C - 1] > 57) | (_Str[C - 1] < 48)) & (_Str[C - 1] != 45) & (_Str[C - 1] != Sep)) | ((_Str[C - 1] == 45) & (C != 1)) | ((_Str[C - 1] == 45) & (V01 == 1)) | ((_Str[C - 1] == Sep) & (C == V01)))
+                                    // The separator may not be the last character (position == length).
+                                    if ((((_Str[position - 1] > 57) | (_Str[position - 1] < 48)) & (_Str[position - 1] != 45) & (_Str[position - 1] != Sep)) | ((_Str[position - 1] == 45) & (position != 1)) | ((_Str[position - 1] == 45) & (length == 1)) | ((_Str[position - 1] == Sep) & (position == length)))
                                     {
-                                        E = 0;
+                                        valid = 0;
                                         break;
                                     }
-                                    C = C + 1;
+                                    position = position + 1;
                                 }
                             }
 
@@ -375,16 +374,16 @@ partial class Module1
 
                     default:
                         {
-                            E = 0;
+                            valid = 0;
                             break;
                         }
                 }
             }
 
-            V0 = E;
+            result = valid;
         }
 
-        return V0;
+        return result;
     }
 
     internal static void dhbg()
@@ -1778,14 +1777,14 @@ partial class Module1
         }
         checked
         {
-            int C;
-            int E;
+            int column;
+            int oldColumn;
             // The old columns are freed using the old vWm, so this has to run before vWm is
             // replaced. Each column is freed before the table that holds their addresses.
             if ((ppMap != null))
             {
-                for (E = 0; E < vWm; E = unchecked(E + 1))
-                    free(ppMap[E]);
+                for (oldColumn = 0; oldColumn < vWm; oldColumn = unchecked(oldColumn + 1))
+                    free(ppMap[oldColumn]);
                 free(ppMap);
                 ppMap = null;
             }
@@ -1795,11 +1794,11 @@ partial class Module1
             // above uint.MaxValue / sizeof(MapCell*) would overflow the product, so the request is
             // pinned to uint.MaxValue instead of wrapping to a small size.
             ppMap = (MapCell**)malloc(((uint)vWm <= uint.MaxValue / (uint)sizeof(MapCell*)) ? (uint)(vWm * sizeof(MapCell*)) : uint.MaxValue);
-            for (C = 0; C < vWm; C = unchecked(C + 1))
+            for (column = 0; column < vWm; column = unchecked(column + 1))
             {
                 // Each cell takes 84 bytes. Above 51130563 cells the product would leave the uint
                 // range, so the size is pinned to uint.MaxValue in the same way.
-                ppMap[C] = (MapCell*)malloc(((uint)vHm <= uint.MaxValue / (uint)sizeof(MapCell)) ? (uint)(vHm * sizeof(MapCell)) : uint.MaxValue);
+                ppMap[column] = (MapCell*)malloc(((uint)vHm <= uint.MaxValue / (uint)sizeof(MapCell)) ? (uint)(vHm * sizeof(MapCell)) : uint.MaxValue);
             }
             fNewMap(ppMap, vWm, vHm);
         }
@@ -1827,25 +1826,25 @@ partial class Module1
         vBaseN = 0;
         checked
         {
-            int C;
+            int slot;
             // Each base record in pBase holds its id, negative for a free slot, and receives its
             // placement index, which is set to -1 before each attempt.
-            for (C = 0; C < vSizeArray; C = unchecked(C + 1))
+            for (slot = 0; slot < vSizeArray; slot = unchecked(slot + 1))
             {
                 // Slots above vMaxN are never in use, so the scan ends there even when vSizeArray
                 // is larger.
-                if (C > vMaxN)
+                if (slot > vMaxN)
                 {
                     break;
                 }
-                pBase[C].index = -1;
+                pBase[slot].index = -1;
                 // The && skips fCreateBase1 for a free slot. A free slot, or one where
                 // fCreateBase1 returns anything but 1, keeps the index -1.
-                if (!((pBase[C].id >= 0) && (fCreateBase1(ppMap, vWm, vHm, pBase[C], vBaseN) == 1)))
+                if (!((pBase[slot].id >= 0) && (fCreateBase1(ppMap, vWm, vHm, pBase[slot], vBaseN) == 1)))
                 {
                     continue;
                 }
-                pBase[C].index = vBaseN;
+                pBase[slot].index = vBaseN;
                 vBaseN = vBaseN + 1;
             }
         }
@@ -1868,35 +1867,35 @@ partial class Module1
     {
         checked
         {
-            int C;
-            int E;
-            int V0;
+            int slot;
+            int offset;
+            int freedSlot;
             if ((vSizeArray == 0))
             {
                 return;
             }
-            V0 = 0;
-            for (C = 0; C <= vMaxN; C = unchecked(C + 1))
+            freedSlot = 0;
+            for (slot = 0; slot <= vMaxN; slot = unchecked(slot + 1))
             {
-                if (!(pBase[C].id == _Id))
+                if (!(pBase[slot].id == _Id))
                 {
                     continue;
                 }
-                E = 0;
-                while (E < sizeof(Base1))
+                offset = 0;
+                while (offset < sizeof(Base1))
                 {
-                    ((byte*)(pBase + C))[E] = 0;
-                    E = unchecked(E + 1);
+                    ((byte*)(pBase + slot))[offset] = 0;
+                    offset = unchecked(offset + 1);
                 }
-                pBase[C].id = -1;
-                V0 = C;
+                pBase[slot].id = -1;
+                freedSlot = slot;
                 break;
             }
             // vMaxN drops by one only when the freed slot was the last one in use and was not slot
             // 0. It does not step past lower slots that are already free. Example: with vMaxN at
-            // 5, freeing slot 5 gives 4, but freeing slot 2 keeps 5. When nothing matches, V0
+            // 5, freeing slot 5 gives 4, but freeing slot 2 keeps 5. When nothing matches, freedSlot
             // stays 0, and the vMaxN != 0 test stops that from lowering vMaxN.
-            if ((vMaxN == V0) & (vMaxN != 0))
+            if ((vMaxN == freedSlot) & (vMaxN != 0))
             {
                 vMaxN = unchecked(vMaxN - 1);
             }
@@ -1913,37 +1912,37 @@ partial class Module1
     {
         checked
         {
-            int C;
-            int E;
-            double V00;
-            double A1;
-            double B1;
-            double C1;
-            V00 = unchecked((double)Wm / 35d * 11d);
-            C1 = unchecked(checked((double)Wm / 35d * 11d + 8d));
-            B1 = unchecked((double)Hm / 35d * 14d);
-            // B1 and A1 are equal, so this band is the single row (int)B1.
-            A1 = unchecked((double)Hm / 35d * 14d);
+            int x;
+            int y;
+            double firstColumn;
+            double lastRow;
+            double firstRow;
+            double lastColumn;
+            firstColumn = unchecked((double)Wm / 35d * 11d);
+            lastColumn = unchecked(checked((double)Wm / 35d * 11d + 8d));
+            firstRow = unchecked((double)Hm / 35d * 14d);
+            // firstRow and lastRow are equal, so this band is the single row (int)firstRow.
+            lastRow = unchecked((double)Hm / 35d * 14d);
             // The bound is a double compared inclusively, so a fractional start still gives
             // exactly 9 columns.
-            for (C = (int)V00; C <= C1; C = unchecked(C + 1))
+            for (x = (int)firstColumn; x <= lastColumn; x = unchecked(x + 1))
             {
-                for (E = (int)B1; E <= A1; E = unchecked(E + 1))
+                for (y = (int)firstRow; y <= lastRow; y = unchecked(y + 1))
                 {
-                    fUpdateCell(Massive, Wm, Hm, C, E, 8);
+                    fUpdateCell(Massive, Wm, Hm, x, y, 8);
                 }
             }
             // The second band is drawn after the first, so where both fall on the same row it
             // wins. With Hm = 3 both start at row 1, and row 1 ends up holding 5.
-            V00 = unchecked((double)Wm / 35d * 11d);
-            C1 = unchecked(checked((double)Wm / 35d * 11d + 8d));
-            B1 = unchecked((double)Hm / 35d * 15d);
-            A1 = unchecked(checked((double)Hm / 35d * 15d + 9d));
-            for (C = (int)V00; C <= C1; C = unchecked(C + 1))
+            firstColumn = unchecked((double)Wm / 35d * 11d);
+            lastColumn = unchecked(checked((double)Wm / 35d * 11d + 8d));
+            firstRow = unchecked((double)Hm / 35d * 15d);
+            lastRow = unchecked(checked((double)Hm / 35d * 15d + 9d));
+            for (x = (int)firstColumn; x <= lastColumn; x = unchecked(x + 1))
             {
-                for (E = (int)B1; E <= A1; E = unchecked(E + 1))
+                for (y = (int)firstRow; y <= lastRow; y = unchecked(y + 1))
                 {
-                    fUpdateCell(Massive, Wm, Hm, C, E, 5);
+                    fUpdateCell(Massive, Wm, Hm, x, y, 5);
                 }
             }
         }
@@ -1954,13 +1953,13 @@ partial class Module1
     /// </summary>
     internal unsafe static void fNewMap(MapCell** Massive, int Wm, int Hm)
     {
-        int C;
-        int E;
-        for (C = 0; C < Wm; C++)
+        int x;
+        int y;
+        for (x = 0; x < Wm; x++)
         {
-            for (E = 0; E < Hm; E++)
+            for (y = 0; y < Hm; y++)
             {
-                Massive[C][E] = new MapCell();
+                Massive[x][y] = new MapCell();
             }
         }
     }
@@ -1978,41 +1977,41 @@ partial class Module1
     }
 
     /// <summary>
-    /// Mirrors the two zones of fCreateBase2 left to right: the ground cell in column Wm - 1 - C
-    /// takes the type of a zone cell in column C. Only ground is written, so where a zone and its
+    /// Mirrors the two zones of fCreateBase2 left to right: the ground cell in column Wm - 1 - x
+    /// takes the type of a zone cell in column x. Only ground is written, so where a zone and its
     /// mirror overlap, the cells keep the types they have.
     /// </summary>
     internal unsafe static void fCreateBase3(MapCell** Massive, int Wm, int Hm)
     {
-        int C;
-        int E;
-        for (C = 0; C < Wm; C++)
+        int x;
+        int y;
+        for (x = 0; x < Wm; x++)
         {
-            for (E = 0; E < Hm; E++)
+            for (y = 0; y < Hm; y++)
             {
-                if (((Massive[C][E].type == 5) | (Massive[C][E].type == 8)) && (Massive[Wm - 1 - C][E].type == 0))
+                if (((Massive[x][y].type == 5) | (Massive[x][y].type == 8)) && (Massive[Wm - 1 - x][y].type == 0))
                 {
-                    fUpdateCell(Massive, Wm, Hm, Wm - 1 - C, E, Massive[C][E].type);
+                    fUpdateCell(Massive, Wm, Hm, Wm - 1 - x, y, Massive[x][y].type);
                 }
             }
         }
     }
 
     /// <summary>
-    /// Mirrors every zone cell drawn so far top to bottom, into row Hm - 1 - E, in the same way as
+    /// Mirrors every zone cell drawn so far top to bottom, into row Hm - 1 - y, in the same way as
     /// fCreateBase3.
     /// </summary>
     internal unsafe static void fCreateBase4(MapCell** Massive, int Wm, int Hm)
     {
-        int C;
-        int E;
-        for (C = 0; C < Wm; C++)
+        int x;
+        int y;
+        for (x = 0; x < Wm; x++)
         {
-            for (E = 0; E < Hm; E++)
+            for (y = 0; y < Hm; y++)
             {
-                if (((Massive[C][E].type == 5) | (Massive[C][E].type == 8)) && (Massive[C][Hm - 1 - E].type == 0))
+                if (((Massive[x][y].type == 5) | (Massive[x][y].type == 8)) && (Massive[x][Hm - 1 - y].type == 0))
                 {
-                    fUpdateCell(Massive, Wm, Hm, C, Hm - 1 - E, Massive[C][E].type);
+                    fUpdateCell(Massive, Wm, Hm, x, Hm - 1 - y, Massive[x][y].type);
                 }
             }
         }
@@ -2025,28 +2024,28 @@ partial class Module1
     /// </summary>
     internal unsafe static int fCreateBase1(MapCell** Massive, int Wm, int Hm, Base1 _Base, int _BaseN)
     {
-        int C;
-        int E;
+        int x;
+        int y;
         if ((_Base.x < 0) | (_Base.y < 0) | (_Base.x + _Base.size > Wm) | (_Base.y + _Base.size > Hm))
         {
             return 0;
         }
-        for (C = _Base.x; C < _Base.x + _Base.size; C++)
+        for (x = _Base.x; x < _Base.x + _Base.size; x++)
         {
-            for (E = _Base.y; E < _Base.y + _Base.size; E++)
+            for (y = _Base.y; y < _Base.y + _Base.size; y++)
             {
-                if (Massive[C][E].type != 0)
+                if (Massive[x][y].type != 0)
                 {
                     return 0;
                 }
             }
         }
-        for (C = _Base.x; C < _Base.x + _Base.size; C++)
+        for (x = _Base.x; x < _Base.x + _Base.size; x++)
         {
-            for (E = _Base.y; E < _Base.y + _Base.size; E++)
+            for (y = _Base.y; y < _Base.y + _Base.size; y++)
             {
-                Massive[C][E].type = 1;
-                Massive[C][E].baseIndex = _BaseN;
+                Massive[x][y].type = 1;
+                Massive[x][y].baseIndex = _BaseN;
             }
         }
         return 1;
@@ -2070,17 +2069,17 @@ partial class Module1
     /// </summary>
     internal unsafe static void fRetouchingMap(MapCell** Massive, int Wm, int Hm)
     {
-        int C;
-        int E;
-        int B;
-        for (C = 0; C < Wm; C++)
+        int x;
+        int y;
+        int type;
+        for (x = 0; x < Wm; x++)
         {
-            for (E = 0; E < Hm; E++)
+            for (y = 0; y < Hm; y++)
             {
-                B = fGetCellType(Massive, Wm, Hm, C - 1, E);
-                if ((Massive[C][E].type == 0) & (B > 0) & (fGetCellType(Massive, Wm, Hm, C + 1, E) == B) & (fGetCellType(Massive, Wm, Hm, C, E - 1) == B) & (fGetCellType(Massive, Wm, Hm, C, E + 1) == B))
+                type = fGetCellType(Massive, Wm, Hm, x - 1, y);
+                if ((Massive[x][y].type == 0) & (type > 0) & (fGetCellType(Massive, Wm, Hm, x + 1, y) == type) & (fGetCellType(Massive, Wm, Hm, x, y - 1) == type) & (fGetCellType(Massive, Wm, Hm, x, y + 1) == type))
                 {
-                    Massive[C][E].type = B;
+                    Massive[x][y].type = type;
                 }
             }
         }
@@ -2092,17 +2091,17 @@ partial class Module1
     /// </summary>
     internal unsafe static void fDelTails(MapCell** Massive, int Wm, int Hm)
     {
-        int C;
-        int E;
-        int B;
-        for (C = 0; C < Wm; C++)
+        int x;
+        int y;
+        int type;
+        for (x = 0; x < Wm; x++)
         {
-            for (E = 0; E < Hm; E++)
+            for (y = 0; y < Hm; y++)
             {
-                B = Massive[C][E].type;
-                if (((B == 5) | (B == 8)) & (fGetCellType(Massive, Wm, Hm, C - 1, E) != B) & (fGetCellType(Massive, Wm, Hm, C + 1, E) != B) & (fGetCellType(Massive, Wm, Hm, C, E - 1) != B) & (fGetCellType(Massive, Wm, Hm, C, E + 1) != B))
+                type = Massive[x][y].type;
+                if (((type == 5) | (type == 8)) & (fGetCellType(Massive, Wm, Hm, x - 1, y) != type) & (fGetCellType(Massive, Wm, Hm, x + 1, y) != type) & (fGetCellType(Massive, Wm, Hm, x, y - 1) != type) & (fGetCellType(Massive, Wm, Hm, x, y + 1) != type))
                 {
-                    Massive[C][E].type = 0;
+                    Massive[x][y].type = 0;
                 }
             }
         }
@@ -2114,15 +2113,15 @@ partial class Module1
     /// </summary>
     internal unsafe static void fEditBases(MapCell** Massive, int Wm, int Hm)
     {
-        int C;
-        int E;
+        int x;
+        int y;
         int dx;
         int dy;
-        for (C = 0; C < Wm; C++)
+        for (x = 0; x < Wm; x++)
         {
-            for (E = 0; E < Hm; E++)
+            for (y = 0; y < Hm; y++)
             {
-                if (Massive[C][E].type != 0)
+                if (Massive[x][y].type != 0)
                 {
                     continue;
                 }
@@ -2130,9 +2129,9 @@ partial class Module1
                 {
                     for (dy = -1; dy <= 1; dy++)
                     {
-                        if (fGetCellType(Massive, Wm, Hm, C + dx, E + dy) == 1)
+                        if (fGetCellType(Massive, Wm, Hm, x + dx, y + dy) == 1)
                         {
-                            Massive[C][E].keepClear = 1;
+                            Massive[x][y].keepClear = 1;
                         }
                     }
                 }
@@ -2147,34 +2146,34 @@ partial class Module1
     /// </summary>
     internal unsafe static void fCheckStubs(MapCell** Massive, int Wm, int Hm)
     {
-        int C;
-        int E;
+        int x;
+        int y;
         int[,] fill = new int[Wm, Hm];
-        for (C = 0; C < Wm; C++)
+        for (x = 0; x < Wm; x++)
         {
-            for (E = 0; E < Hm; E++)
+            for (y = 0; y < Hm; y++)
             {
-                if (Massive[C][E].type != 0)
+                if (Massive[x][y].type != 0)
                 {
                     continue;
                 }
-                int[] around = { fGetCellType(Massive, Wm, Hm, C - 1, E), fGetCellType(Massive, Wm, Hm, C + 1, E), fGetCellType(Massive, Wm, Hm, C, E - 1), fGetCellType(Massive, Wm, Hm, C, E + 1) };
+                int[] around = { fGetCellType(Massive, Wm, Hm, x - 1, y), fGetCellType(Massive, Wm, Hm, x + 1, y), fGetCellType(Massive, Wm, Hm, x, y - 1), fGetCellType(Massive, Wm, Hm, x, y + 1) };
                 foreach (int type in around)
                 {
                     if ((type > 0) && (Array.FindAll(around, t => t == type).Length == 3))
                     {
-                        fill[C, E] = type;
+                        fill[x, y] = type;
                     }
                 }
             }
         }
-        for (C = 0; C < Wm; C++)
+        for (x = 0; x < Wm; x++)
         {
-            for (E = 0; E < Hm; E++)
+            for (y = 0; y < Hm; y++)
             {
-                if (fill[C, E] != 0)
+                if (fill[x, y] != 0)
                 {
-                    Massive[C][E].type = fill[C, E];
+                    Massive[x][y].type = fill[x, y];
                 }
             }
         }
@@ -2186,15 +2185,15 @@ partial class Module1
     /// </summary>
     internal unsafe static void fCreateWaterOnMap(MapCell** Massive, int Wm, int Hm, int _Width)
     {
-        int C;
-        int E;
-        for (C = Wm / 2 - _Width / 2; C < Wm / 2 - _Width / 2 + _Width; C++)
+        int x;
+        int y;
+        for (x = Wm / 2 - _Width / 2; x < Wm / 2 - _Width / 2 + _Width; x++)
         {
-            for (E = 0; E < Hm; E++)
+            for (y = 0; y < Hm; y++)
             {
-                if ((fGetCellType(Massive, Wm, Hm, C, E) == 0) && (Massive[C][E].keepClear == 0))
+                if ((fGetCellType(Massive, Wm, Hm, x, y) == 0) && (Massive[x][y].keepClear == 0))
                 {
-                    Massive[C][E].type = 2;
+                    Massive[x][y].type = 2;
                 }
             }
         }
@@ -2206,15 +2205,15 @@ partial class Module1
     /// </summary>
     internal unsafe static void fCreateTreesPerimeterMap(MapCell** Massive, int Wm, int Hm)
     {
-        int C;
-        int E;
-        for (C = 0; C < Wm; C++)
+        int x;
+        int y;
+        for (x = 0; x < Wm; x++)
         {
-            for (E = 0; E < Hm; E++)
+            for (y = 0; y < Hm; y++)
             {
-                if (((C == 0) | (C == Wm - 1) | (E == 0) | (E == Hm - 1)) && (Massive[C][E].type == 0) && (Massive[C][E].keepClear == 0))
+                if (((x == 0) | (x == Wm - 1) | (y == 0) | (y == Hm - 1)) && (Massive[x][y].type == 0) && (Massive[x][y].keepClear == 0))
                 {
-                    Massive[C][E].type = 3;
+                    Massive[x][y].type = 3;
                 }
             }
         }
@@ -2228,50 +2227,50 @@ partial class Module1
     /// </summary>
     internal unsafe static int fAddBase(int _X, int _Y, int _Size)
     {
-        int C;
-        int E;
-        int V0;
+        int slot;
+        int other;
+        int id;
         if (vSizeArray == 0)
         {
             vSizeArray = 16;
             pBase = (Base1*)malloc((uint)(vSizeArray * sizeof(Base1)));
-            for (C = 0; C < vSizeArray; C++)
+            for (slot = 0; slot < vSizeArray; slot++)
             {
-                pBase[C] = new Base1();
-                pBase[C].id = -1;
+                pBase[slot] = new Base1();
+                pBase[slot].id = -1;
             }
         }
-        for (C = 0; C < vSizeArray; C++)
+        for (slot = 0; slot < vSizeArray; slot++)
         {
-            if (pBase[C].id < 0)
+            if (pBase[slot].id < 0)
             {
                 break;
             }
         }
-        if (C == vSizeArray)
+        if (slot == vSizeArray)
         {
             return -1;
         }
         // As in GetFreeRegionId: after each hit the slots are scanned again from the first, since an id
         // passed over may equal the new candidate.
-        V0 = 0;
-        for (E = 0; E < vSizeArray; E++)
+        id = 0;
+        for (other = 0; other < vSizeArray; other++)
         {
-            if (pBase[E].id == V0)
+            if (pBase[other].id == id)
             {
-                V0 = V0 + 1;
-                E = -1;
+                id = id + 1;
+                other = -1;
             }
         }
-        pBase[C].id = V0;
-        pBase[C].x = _X;
-        pBase[C].y = _Y;
-        pBase[C].size = _Size;
-        pBase[C].index = -1;
-        if (C > vMaxN)
+        pBase[slot].id = id;
+        pBase[slot].x = _X;
+        pBase[slot].y = _Y;
+        pBase[slot].size = _Size;
+        pBase[slot].index = -1;
+        if (slot > vMaxN)
         {
-            vMaxN = C;
+            vMaxN = slot;
         }
-        return V0;
+        return id;
     }
 }
