@@ -301,9 +301,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetMapInit(WorldMap* c)
     {
-        bool result = c->_mapInit;
-
-        return result;
+        return c->_mapInit;
     }
 
     internal static unsafe void SetMapInit(WorldMap* c, [MarshalAs(UnmanagedType.U1)] bool _MapInit)
@@ -456,9 +454,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetRegionCount(WorldMap* c)
     {
-        int result = c->m_nNumOfBlock;
-
-        return result;
+        return c->m_nNumOfBlock;
     }
 
     /// <summary>
@@ -517,9 +513,7 @@ internal partial class Module1
 
     internal static unsafe int GetBaseN(WorldMap* c)
     {
-        int result = c->_BaseN;
-
-        return result;
+        return c->_BaseN;
     }
 
     /// <summary>
@@ -527,24 +521,18 @@ internal partial class Module1
     /// </summary>
     internal static unsafe std.fn* CopyString(std.fn* c, std.fn* _Right)
     {
-        std.fn* result = AssignString(c, _Right);
-
-        return result;
+        return AssignString(c, _Right);
     }
 
     internal static unsafe sbyte* GetCString(std.fn* c)
     {
-        sbyte* result = GetStringBuffer(c);
-
-        return result;
+        return GetStringBuffer(c);
     }
 
     internal static unsafe std.fn* AssignString(std.fn* c, std.fn* _Right)
     {
         // Delegates to the four-argument overload with start 0 and bwu as the last argument.
-        std.fn* result = AssignString(c, _Right, 0u, bwu);
-
-        return result;
+        return AssignString(c, _Right, 0u, bwu);
     }
 
     internal static unsafe void dino()

@@ -1007,9 +1007,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int dlzb(CShadowMap* c)
 	{
-		int value = *(int*)((byte*)c + 12);
-		int result = value;
-		return result;
+		return *(int*)((byte*)c + 12);
 	}
 
 	/// <summary>
@@ -1017,9 +1015,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int dlzc(CShadowMap* c)
 	{
-		int value = *(int*)((byte*)c + 8);
-		int result = value;
-		return result;
+		return *(int*)((byte*)c + 8);
 	}
 
 	/// <summary>
@@ -1028,9 +1024,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe byte* dlzd(CShadowMap* c)
 	{
-		byte* value = (byte*)*(int*)((byte*)c + 4);
-		byte* result = value;
-		return result;
+		return (byte*)*(int*)((byte*)c + 4);
 	}
 
 	/// <summary>
@@ -1109,8 +1103,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int CompareChars(sbyte* _First1, sbyte* _First2, uint _Count)
 	{
-		int result = memcmp((void*)_First1, (void*)_First2, _Count);
-		return result;
+		return memcmp((void*)_First1, (void*)_First2, _Count);
 	}
 
 	/// <summary>
@@ -1171,8 +1164,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int CompareString(std.fn* c, std.fn* _Right)
 	{
-		int result = CompareString(c, 0u, (uint)(*(int*)((byte*)c + 20)), GetStringBuffer(_Right), GetStringLength(_Right));
-		return result;
+		return CompareString(c, 0u, (uint)(*(int*)((byte*)c + 20)), GetStringBuffer(_Right), GetStringLength(_Right));
 	}
 
 	/// <summary>
@@ -1182,8 +1174,7 @@ internal partial class Module1
 	internal static unsafe std.gl* GetStringAllocator(std.fn* c, std.gl* e)
 	{
 		CopyAllocator(e, (std.gl*)((byte*)c + 28));
-		std.gl* result = e;
-		return result;
+		return e;
 	}
 
 	/// <summary>
@@ -1212,8 +1203,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.gl* dmln(std.gl* _Arg)
 	{
-		std.gl* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	/// <summary>
@@ -1221,8 +1211,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.fn* dmlo(std.fn* _Arg)
 	{
-		std.fn* result = _Arg;
-		return result;
+		return _Arg;
 	}
 
 	/// <summary>
@@ -1231,8 +1220,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool AllocatorsDiffer(std.gl* _Left, std.gl* _Right)
 	{
-		bool result = !Module1.AllocatorsEqual(_Left, _Right);
-		return result;
+		return !Module1.AllocatorsEqual(_Left, _Right);
 	}
 
 	internal static unsafe void dmlu()
@@ -1256,8 +1244,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool AllocatorsEqual(std.gl* c, std.gl* e)
 	{
-		bool result = true;
-		return result;
+		return true;
 	}
 
 	internal static void dmws()
@@ -1376,8 +1363,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int GetTargaHeight(CTarga* c)
 	{
-		int result = *(short*)((byte*)c + 36);
-		return result;
+		return *(short*)((byte*)c + 36);
 	}
 
 	/// <summary>
@@ -1385,8 +1371,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int GetTargaWidth(CTarga* c)
 	{
-		int result = *(short*)((byte*)c + 34);
-		return result;
+		return *(short*)((byte*)c + 34);
 	}
 
 	/// <summary>
@@ -1394,8 +1379,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe byte* GetTargaPixels(CTarga* c)
 	{
-		byte* result = (byte*)*(int*)((byte*)c + 20);
-		return result;
+		return (byte*)*(int*)((byte*)c + 20);
 	}
 
 	internal static void dmyc()

@@ -1548,8 +1548,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int dpxn(CTilePointsTable* c)
     {
-        int num = *(int*)((byte*)c + 32);
-        return num;
+        return *(int*)((byte*)c + 32);
     }
     /// <summary>
     /// Reads the 32-bit int at byte offset 28, next to the fields at 24 and 32. Like the other
@@ -1557,8 +1556,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int dpxo(CTilePointsTable* c)
     {
-        int num = *(int*)((byte*)c + 28);
-        return num;
+        return *(int*)((byte*)c + 28);
     }
     /// <summary>
     /// Writes the version into the int at byte offset 24, the same slot that the reader below
@@ -1575,8 +1573,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int GetTilePointsVersion(CTilePointsTable* c)
     {
-        int num = *(int*)((byte*)c + 24);
-        return num;
+        return *(int*)((byte*)c + 24);
     }
     internal static unsafe void dpyb()
     {

@@ -773,8 +773,7 @@ internal partial class Module1 {
     internal static unsafe int GetTrigStringID(CTrigString* c) {
         // The offset is in bytes, because the pointer is cast to nint before the addition. Adding
         // 36 to a CTrigString* directly would step 36 whole records instead.
-        int e = *(int*)((nint)c + 36);
-        return e;
+        return *(int*)((nint)c + 36);
     }
 
     /// <summary>

@@ -376,8 +376,7 @@ internal partial class Module1
     {
         // Reads count only, without checking it against capacity or reserved. For an empty list
         // this returns 0.
-        var e = c->anon.count;
-        return e;
+        return c->anon.count;
     }
 
     internal static unsafe void eadz()

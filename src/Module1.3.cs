@@ -306,8 +306,7 @@ internal unsafe partial class Module1
         // The stored facing is a raw float at byte offset 28 of the CDoodad; multiplying by ftw
         // turns it into an angle. For example, a stored 4.0 with ftw at 0.5 reads back as 2.0. The
         // product is computed in double and then narrowed to float.
-        float e = (float)(*(float*)((byte*)c + 28) * (double)ftw);
-        return e;
+        return (float)(*(float*)((byte*)c + 28) * (double)ftw);
     }
     /// <summary>
     /// This is the inverse of GetDoodadAngle and writes the same float at offset 28. Dividing by ftw means a

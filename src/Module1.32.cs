@@ -346,8 +346,7 @@ internal partial class Module1
     {
         // Math.Sqrt has only a double overload, so the float is widened first. The widening is
         // exact, and the only rounding happens on the way back.
-        float result = (float)Math.Sqrt((double)_X);
-        return result;
+        return (float)Math.Sqrt((double)_X);
     }
 
     /// <summary>
@@ -366,8 +365,7 @@ internal partial class Module1
     /// </summary>
     internal static float sqrt(float _X)
     {
-        float result = sqrtf(_X);
-        return result;
+        return sqrtf(_X);
     }
 
     /// <summary>

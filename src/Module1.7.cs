@@ -314,8 +314,7 @@ partial class Module1
 	/// </summary>
 	internal static unsafe std._Iterator_base12 **GetFirstIteratorLink(std._Container_base12 *_Cont)
 	{
-		std._Iterator_base12 **result = (_Cont->_Myproxy == null) ? ((std._Iterator_base12 **)null) : (&(_Cont->_Myproxy->_Myfirstiter));
-		return (result);
+		return (_Cont->_Myproxy == null) ? ((std._Iterator_base12 **)null) : (&(_Cont->_Myproxy->_Myfirstiter));
 	}
 
 

@@ -1341,8 +1341,7 @@ internal partial class Module1 {
     internal static unsafe int GetIconCount(CMiniMap* miniMap) {
         // The count is stored unsigned and cast to int here. A count above int.MaxValue would come
         // out negative, but GetAllocatorMaxSize caps list size well below that.
-        int count = (((int)(GetListSize(((std.mb*)(((byte*)(miniMap) + 20)))))));
-        return count;
+        return (((int)(GetListSize(((std.mb*)(((byte*)(miniMap) + 20)))))));
     }
     
     /// <summary>
@@ -1351,14 +1350,12 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe std.lx* AssignIterator(std.lx* target, std.lx* source) {
         AssignIterator(((std.ly*)(target)), ((std.ly*)(source)));
-        std.lx* result = target;
-        return result;
+        return target;
     }
     
     internal static unsafe std.ly* AssignIterator(std.ly* target, std.ly* source) {
         AssignIterator(((std.lz*)(target)), ((std.lz*)(source)));
-        std.ly* result = target;
-        return result;
+        return target;
     }
     
     /// <summary>
@@ -1368,8 +1365,7 @@ internal partial class Module1 {
     internal static unsafe std.lz* AssignIterator(std.lz* target, std.lz* source) {
         AssignIterator(((std.ma*)(target)), ((std.ma*)(source)));
         *((int*)(((byte*)(target) + 8))) = *((int*)(((byte*)(source) + 8)));
-        std.lz* result = target;
-        return result;
+        return target;
     }
     
     /// <summary>
@@ -1378,8 +1374,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe std.ma* AssignIterator(std.ma* target, std.ma* source) {
         AssignIterator(((std._Iterator_base12*)(target)), ((std._Iterator_base12*)(source)));
-        std.ma* result = target;
-        return result;
+        return target;
     }
     
     /// <summary>
@@ -1403,8 +1398,7 @@ internal partial class Module1 {
         *((int*)(((byte*)(target) + 8))) = *((int*)(((byte*)(source) + 8)));
         *((int*)(((byte*)(target) + 12))) = *((int*)(((byte*)(source) + 12)));
         *((int*)(((byte*)(target) + 16))) = *((int*)(((byte*)(source) + 16)));
-        CMMPIcon* result = target;
-        return result;
+        return target;
     }
     
     /// <summary>
@@ -1412,8 +1406,7 @@ internal partial class Module1 {
     /// nodes.
     /// </summary>
     internal static unsafe uint GetListSize(std.mb* list) {
-        uint count = ((uint)(*((int*)(((byte*)(list) + 8)))));
-        return count;
+        return ((uint)(*((int*)(((byte*)(list) + 8)))));
     }
     
     /// <summary>
@@ -1430,8 +1423,7 @@ internal partial class Module1 {
         else {
             isEmpty = false;
         }
-        bool result = isEmpty;
-        return result;
+        return isEmpty;
     }
     
     /// <summary>
@@ -1470,14 +1462,12 @@ internal partial class Module1 {
     }
     
     internal static unsafe CMMPIcon* GetIteratorIcon(std.lx* iterator) {
-        CMMPIcon* icon = GetIteratorIcon(((std.ly*)(iterator)));
-        return icon;
+        return GetIteratorIcon(((std.ly*)(iterator)));
     }
     
     internal static unsafe std.lx* StepIterator(std.lx* iterator) {
         StepIterator(((std.ly*)(iterator)));
-        std.lx* result = iterator;
-        return result;
+        return iterator;
     }
     
     /// <summary>
@@ -1493,8 +1483,7 @@ internal partial class Module1 {
         else {
             notEqual = false;
         }
-        bool result = notEqual;
-        return result;
+        return notEqual;
     }
     
     [System.Runtime.CompilerServices.SpecialName()]
@@ -1522,13 +1511,11 @@ internal partial class Module1 {
     /// follows at offset 8, as GetNodeIcon and DestroyNodeIcon read it.
     /// </summary>
     internal static unsafe std.mg._Node** GetNextNodeLink(std.mg._Node* _Pnode) {
-        std.mg._Node** link = ((std.mg._Node**)(_Pnode));
-        return link;
+        return ((std.mg._Node**)(_Pnode));
     }
     
     internal static unsafe std.mg._Node** GetPrevNodeLink(std.mg._Node* _Pnode) {
-        std.mg._Node** link = ((std.mg._Node**)(((byte*)(_Pnode) + 4)));
-        return link;
+        return ((std.mg._Node**)(((byte*)(_Pnode) + 4)));
     }
     
     /// <summary>
@@ -1565,16 +1552,14 @@ internal partial class Module1 {
     /// The icon payload starts right after the two 4-byte links.
     /// </summary>
     internal static unsafe CMMPIcon* GetNodeIcon(std.mg._Node* _Pnode) {
-        CMMPIcon* icon = ((CMMPIcon*)(((byte*)(_Pnode) + 8)));
-        return icon;
+        return ((CMMPIcon*)(((byte*)(_Pnode) + 8)));
     }
     
     /// <summary>
     /// Allocation takes its size from _Count and passes 0 as the second argument.
     /// </summary>
     internal static unsafe std.mg._Node* AllocateNodes(std.mi* allocator, uint _Count) {
-        std.mg._Node* node = AllocateNodes(_Count, 0);
-        return node;
+        return AllocateNodes(_Count, 0);
     }
     
     internal static unsafe std.ly* InitIterator(std.ly* iterator, std.mg._Node* _Pnode, std.mh* _Plist) {
@@ -1586,8 +1571,7 @@ internal partial class Module1 {
     /// Reads the node pointer stored at offset 8 in the iterator.
     /// </summary>
     internal static unsafe std.mg._Node* GetIteratorNode(std.lz* iterator) {
-        std.mg._Node* node = *((std.mg._Node**)(((byte*)(iterator) + 8)));
-        return node;
+        return *((std.mg._Node**)(((byte*)(iterator) + 8)));
     }
     
     internal static unsafe std.ma* InitIterator(std.ma* iterator) {
@@ -1600,8 +1584,7 @@ internal partial class Module1 {
     /// result depends only on the fixed limit.
     /// </summary>
     internal static unsafe uint GetListMaxSize(std.mb* list) {
-        uint maxSize = GetAllocatorMaxSize(((std.mc*)(((byte*)(list) + 13))));
-        return maxSize;
+        return GetAllocatorMaxSize(((std.mc*)(((byte*)(list) + 13))));
     }
     
     /// <summary>
@@ -1618,8 +1601,7 @@ internal partial class Module1 {
         else {
             clamped = 1;
         }
-        uint result = clamped;
-        return result;
+        return clamped;
     }
     
     internal static unsafe void DestroyValue(std.mi* _Alval, std.mg._Node* _Pdest) {
@@ -1627,8 +1609,7 @@ internal partial class Module1 {
     }
     
     internal static unsafe CMMPIcon* ddbb(CMMPIcon* _Val) {
-        CMMPIcon* result = _Val;
-        return result;
+        return _Val;
     }
     
     /// <summary>
@@ -1667,8 +1648,7 @@ internal partial class Module1 {
     }
     
     internal static unsafe CMMPIcon* ddbp(CMMPIcon* _Arg) {
-        CMMPIcon* result = _Arg;
-        return result;
+        return _Arg;
     }
     
     internal static unsafe void DestroyNode(std.mg._Node* _Ptr) {
@@ -1685,8 +1665,7 @@ internal partial class Module1 {
         if (((flags & 1) != 0)) {
             delete(((void*)(node)));
         }
-        void* result = ((void*)(node));
-        return result;
+        return ((void*)(node));
     }
     
     internal static unsafe void DestroyNodeIcon(std.mg._Node* node) {

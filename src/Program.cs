@@ -255,8 +255,7 @@ internal partial class Module1
 		// For example, a byte of 3 and an int of 8200 give (3 - 2) * 512 + (8200 - 8192) = 512 + 8
 		// = 520. A byte below 2 or an int below 8192 makes that part negative, and the sum may
 		// then be negative too.
-		int result = (*((byte*)c + 27) - 2) * 512 + (*(int*)((byte*)c + 12) - 8192);
-		return result;
+		return (*((byte*)c + 27) - 2) * 512 + (*(int*)((byte*)c + 12) - 8192);
 	}
 
 	/// <summary>
@@ -266,8 +265,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int dofi(CTilePoint* c)
 	{
-		int result = *(int*)((byte*)c + 16) - 8552;
-		return result;
+		return *(int*)((byte*)c + 16) - 8552;
 	}
 
 	/// <summary>
