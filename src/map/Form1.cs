@@ -252,9 +252,9 @@ namespace map
         {
             this.listBoxBases.Items.Clear();
             this.baseIds.Clear();
-            for (int C = 0; C < global::Module1.vSizeArray && C <= global::Module1.vMaxN; C++)
+            for (int slot = 0; slot < global::Module1.vSizeArray && slot <= global::Module1.vMaxN; slot++)
             {
-                Base1 record = global::Module1.pBase[C];
+                Base1 record = global::Module1.pBase[slot];
                 if (record.id < 0)
                 {
                     continue;
